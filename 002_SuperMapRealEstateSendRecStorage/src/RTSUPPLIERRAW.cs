@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+using SuperMap.RealEstate.ServiceModel;
+using System.Data;
+using SuperMap.RealEstate.Web.Staging;
+using SuperMap.RealEstate.Web.Exceptions;
+using SuperMap.RealEstate.SendRec.Storage.Model;
+
+namespace SuperMap.RealEstate.SendRec.Storage.Business
+{
+    /// <summary>
+    /// 供应商_原材料中间库Business
+    /// </summary>
+    public class RTSUPPLIERRAW : SuperMap.RealEstate.SendRec.Storage.References.RTSUPPLIERRAW
+    {
+        #region 构造方法
+        /// <summary>
+        /// 默认构造方法
+        /// </summary>
+        public RTSUPPLIERRAW()
+        {
+        }
+
+        /// <summary>
+        /// 构造方法，传入业务对象
+        /// </summary>
+        public RTSUPPLIERRAW(IBusinessModel outer)
+            : base(outer)
+        {
+
+        }
+
+        /// <summary>
+        /// 构造方法，传入事务对象
+        /// </summary>
+        public RTSUPPLIERRAW(Transaction transaction)
+            : base(transaction)
+        {
+
+        }
+
+        /// <summary>
+        /// 构造方法，传入DataRow
+        /// </summary>
+        public RTSUPPLIERRAW(DataRow dataRow)
+            : base(dataRow)
+        {
+        }
+
+        /// <summary>
+        /// 构造方法，传入DataRow，以及业务对象
+        /// </summary>
+        public RTSUPPLIERRAW(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+        }
+
+        /// <summary>
+        /// 构造方法，传入DataRow，以及事务对象
+        /// </summary>
+        public RTSUPPLIERRAW(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+        }
+        #endregion
+
+        #region 方法
+
+        /// <summary>
+        /// 查询一个集合
+        /// </summary>
+        /// <param name="whereSQLString">查询条件（Where后的SQL字符串）</param>
+        /// <param name="Parameters">传入参数，可使字符串查询条件参数化</param>
+        /// <returns>返回集合</returns>
+        public List<RTSUPPLIERRAW> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            // Each row becomes its own object with this instance as its outer model; an empty
+            // result gives an empty list, never null.
+            List<RTSUPPLIERRAW> model = new List<RTSUPPLIERRAW>();
+            DataTable dt = FillDataTable(whereSQLString, Parameters);
+            foreach (DataRow dr in dt.Rows)
+            {
+                using (RTSUPPLIERRAW model1 = new RTSUPPLIERRAW(dr, this))
+                {
+                    model.Add(model1);
+                }
+            }
+            return model;
+        }
+        #endregion
+    }
+}
