@@ -143,6 +143,62 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
 			set;
 			get;
 		}
+		/// <summary>
+		/// 省份编码
+		/// </summary>
+		int? PROVINCE_CODE
+		{
+			set;
+			get;
+		}
+		/// <summary>
+		/// 商户内码
+		/// </summary>
+		int? MERCHANTS_ID
+		{
+			set;
+			get;
+		}
+		/// <summary>
+		/// 商户名称
+		/// </summary>
+		string  MERCHANTS_NAME
+		{
+			set;
+			get;
+		}
+		/// <summary>
+		/// 调入商户内码
+		/// </summary>
+		int? TARGETMERCHANTS_ID
+		{
+			set;
+			get;
+		}
+		/// <summary>
+		/// 调入商户名称
+		/// </summary>
+		string  TARGETMERCHANTS_NAME
+		{
+			set;
+			get;
+		}
+		/// <summary>
+		/// 调入部门内码
+		/// </summary>
+		int? TARGETDEPARTMENT_ID
+		{
+			set;
+			get;
+		}
+		/// <summary>
+		/// 调入部门名称
+		/// </summary>
+		string  TARGETDEPARTMENT_NAME
+		{
+			set;
+			get;
+		}
 		#endregion
 	}
 }

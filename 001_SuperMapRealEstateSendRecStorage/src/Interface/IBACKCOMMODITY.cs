@@ -212,6 +212,22 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
 			set;
 			get;
 		}
+		/// <summary>
+		/// 商户内码
+		/// </summary>
+		int? MERCHANTS_ID
+		{
+			set;
+			get;
+		}
+		/// <summary>
+		/// 商户名称
+		/// </summary>
+		string  MERCHANTS_NAME
+		{
+			set;
+			get;
+		}
 		#endregion
 	}
 }

@@ -20,5 +20,11 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         bool Modify_SENDRECPROINST_FINISHDATE { get; set; }
         bool Modify_SENDRECPROINST_STATE { get; set; }
         bool Modify_SENDRECPROINST_DESC { get; set; }
+        bool Modify_OPERATE_TOTALCOUNT { get; set; }
+        bool Modify_TOTAL_COUNT { get; set; }
+        bool Modify_TOTAL_TAXPRICE { get; set; }
+        bool Modify_TOTAL_PRICE { get; set; }
+        bool Modify_SUPPLIER_ID { get; set; }
+        bool Modify_SUPPLIER_NAME { get; set; }
     }
 }

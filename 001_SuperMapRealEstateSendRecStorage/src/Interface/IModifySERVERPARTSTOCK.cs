@@ -32,5 +32,10 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         bool Modify_COMMODITY_CODE { get; set; }
         bool Modify_COMMODITY_BARCODE { get; set; }
         bool Modify_UNIT { get; set; }
+        bool Modify_DEPARTMENT_ID { get; set; }
+        bool Modify_DEPARTMENT_NAME { get; set; }
+        bool Modify_PROVINCE_CODE { get; set; }
+        bool Modify_MERCHANTS_ID { get; set; }
+        bool Modify_MERCHANTS_NAME { get; set; }
     }
 }

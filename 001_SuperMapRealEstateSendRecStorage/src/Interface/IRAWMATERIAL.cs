@@ -29,5 +29,8 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         Nullable<int> RAWMATERIAL_STATE { get; set; }
         Nullable<DateTime> OPERATE_DATE { get; set; }
         string RAWMATERIAL_DESC { get; set; }
+        Nullable<double> UNIT_COUNT { get; set; }
+        Nullable<double> MARKET_PRICE { get; set; }
+        Nullable<short> CHECK_STATE { get; set; }
     }
 }

@@ -12,7 +12,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         string SENDRECPROINST_ID_Encrypt { get; set; }
         string SENDRECPROINST_CODE { get; set; }
         string SENDRECPROINST_NAME { get; set; }
-        Nullable<int> SENDRECPROINST_TYPE { get; set; }
+        Nullable<short> SENDRECPROINST_TYPE { get; set; }
         Nullable<int> SERVERPART_ID { get; set; }
         Nullable<int> SERVERPARTSHOP_ID { get; set; }
         /// <summary>
@@ -28,7 +28,13 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         /// Null until the process is finished.
         /// </summary>
         Nullable<DateTime> SENDRECPROINST_FINISHDATE { get; set; }
-        Nullable<int> SENDRECPROINST_STATE { get; set; }
+        Nullable<short> SENDRECPROINST_STATE { get; set; }
         string SENDRECPROINST_DESC { get; set; }
+        Nullable<double> OPERATE_TOTALCOUNT { get; set; }
+        Nullable<double> TOTAL_COUNT { get; set; }
+        Nullable<double> TOTAL_TAXPRICE { get; set; }
+        Nullable<double> TOTAL_PRICE { get; set; }
+        Nullable<int> SUPPLIER_ID { get; set; }
+        string SUPPLIER_NAME { get; set; }
     }
 }

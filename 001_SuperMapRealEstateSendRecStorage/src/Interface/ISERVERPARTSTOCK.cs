@@ -145,5 +145,30 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         /// 数据元类型:System.Int16,可以为空
         /// </summary>
         System.Nullable<System.Int16> UNIT { get; set; }
+
+        /// <summary>
+        /// 数据元类型:System.Int32,可以为空
+        /// </summary>
+        System.Nullable<System.Int32> DEPARTMENT_ID { get; set; }
+
+        /// <summary>
+        /// 数据元类型:System.String
+        /// </summary>
+        string DEPARTMENT_NAME { get; set; }
+
+        /// <summary>
+        /// 数据元类型:System.Int32,可以为空
+        /// </summary>
+        System.Nullable<System.Int32> PROVINCE_CODE { get; set; }
+
+        /// <summary>
+        /// 数据元类型:System.Int32,可以为空
+        /// </summary>
+        System.Nullable<System.Int32> MERCHANTS_ID { get; set; }
+
+        /// <summary>
+        /// 数据元类型:System.String
+        /// </summary>
+        string MERCHANTS_NAME { get; set; }
     }
 }

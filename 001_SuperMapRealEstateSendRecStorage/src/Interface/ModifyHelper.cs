@@ -183,6 +183,13 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         bool Modify_SERVERPART_ID { get; set; }
         bool Modify_PASSPORT_ID { get; set; }
         bool Modify_SUPPLIER_ID { get; set; }
+        bool Modify_PROVINCE_CODE { get; set; }
+        bool Modify_MERCHANTS_ID { get; set; }
+        bool Modify_MERCHANTS_NAME { get; set; }
+        bool Modify_TARGETMERCHANTS_ID { get; set; }
+        bool Modify_TARGETMERCHANTS_NAME { get; set; }
+        bool Modify_TARGETDEPARTMENT_ID { get; set; }
+        bool Modify_TARGETDEPARTMENT_NAME { get; set; }
     }
 
     /// <summary>
@@ -233,6 +240,8 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         bool Modify_BACK_DESC { get; set; }
         bool Modify_STATE { get; set; }
         bool Modify_DUTY_PARAGRAPH { get; set; }
+        bool Modify_MERCHANTS_ID { get; set; }
+        bool Modify_MERCHANTS_NAME { get; set; }
     }
 
     /// <summary>
@@ -455,6 +464,20 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         bool Modify_STAFF_ID { get; set; }
         bool Modify_STAFF_NAME { get; set; }
         bool Modify_OPERATE_DATE { get; set; }
+        bool Modify_SENDRECPROINST_ID { get; set; }
+        bool Modify_SENDRECPROINST_CODE { get; set; }
+        bool Modify_SUPPLIER_ID { get; set; }
+        bool Modify_SUPPLIER_NAME { get; set; }
+        bool Modify_OPERATE_UNIT { get; set; }
+        bool Modify_OPERATE_COUNT { get; set; }
+        bool Modify_TOTAL_COUNT { get; set; }
+        bool Modify_TOTAL_TAXPRICE { get; set; }
+        bool Modify_RAWMATERIAL_DESC { get; set; }
+        bool Modify_SERVERPART_ID { get; set; }
+        bool Modify_SERVERPART_NAME { get; set; }
+        bool Modify_RAWMATERIALBASE_ID { get; set; }
+        bool Modify_FLUCTUATION_STARTDATE { get; set; }
+        bool Modify_FLUCTUATION_ENDDATE { get; set; }
     }
 
     /// <summary>
@@ -481,6 +504,9 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         bool Modify_RAWMATERIAL_STATE { get; set; }
         bool Modify_OPERATE_DATE { get; set; }
         bool Modify_RAWMATERIAL_DESC { get; set; }
+        bool Modify_UNIT_COUNT { get; set; }
+        bool Modify_MARKET_PRICE { get; set; }
+        bool Modify_CHECK_STATE { get; set; }
     }
 
     /// <summary>

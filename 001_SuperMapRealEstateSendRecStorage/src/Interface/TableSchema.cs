@@ -22,6 +22,8 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
 		/// Must match CHECKCOMMODITYDETAIL_ID below, since both name the same key column.
 		/// </summary>
 		public const string KeyFieldName = "CHECKCOMMODITYDETAIL_ID";
+		public const string t_OWNER = "SENDREC_STORAGE";
+		public const string t_NAME = "T_CHECKCOMMODITYDETAIL";
 		/// <summary>
 		/// Each column constant holds its own name, so the C# identifier and the SQL column text
 		/// stay the same; renaming a column means changing both sides.
@@ -257,6 +259,11 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
 		public const string COMMODITY_CODE = "COMMODITY_CODE";
 		public const string COMMODITY_BARCODE = "COMMODITY_BARCODE";
 		public const string UNIT = "UNIT";
+		public const string DEPARTMENT_ID = "DEPARTMENT_ID";
+		public const string DEPARTMENT_NAME = "DEPARTMENT_NAME";
+		public const string PROVINCE_CODE = "PROVINCE_CODE";
+		public const string MERCHANTS_ID = "MERCHANTS_ID";
+		public const string MERCHANTS_NAME = "MERCHANTS_NAME";
 
 		public const string Comment_UNITCOUNT = "单位数量";
 		public const string Comment_DELIVERCOUNT = "派送数量";
@@ -291,6 +298,11 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
 		public const string Comment_COMMODITY_CODE = "商品条码";
 		public const string Comment_COMMODITY_BARCODE = "商品编码";
 		public const string Comment_UNIT = "单位";
+		public const string Comment_DEPARTMENT_ID = "部门内码";
+		public const string Comment_DEPARTMENT_NAME = "部门名称";
+		public const string Comment_PROVINCE_CODE = "省份编码";
+		public const string Comment_MERCHANTS_ID = "商户内码";
+		public const string Comment_MERCHANTS_NAME = "商户名称";
 
 	}
 }

@@ -1,4 +1,3 @@
-using ELVOVEX.RealEstate.Core.TableSchema;
 
 
 namespace SuperMap.RealEstate.SendRec.Storage.Interface
@@ -37,6 +36,13 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
 		public const string SERVERPART_ID = "SERVERPART_ID"; 
 		public const string PASSPORT_ID = "PASSPORT_ID"; 
 		public const string SUPPLIER_ID = "SUPPLIER_ID"; 
+		public const string PROVINCE_CODE = "PROVINCE_CODE"; 
+		public const string MERCHANTS_ID = "MERCHANTS_ID"; 
+		public const string MERCHANTS_NAME = "MERCHANTS_NAME"; 
+		public const string TARGETMERCHANTS_ID = "TARGETMERCHANTS_ID"; 
+		public const string TARGETMERCHANTS_NAME = "TARGETMERCHANTS_NAME"; 
+		public const string TARGETDEPARTMENT_ID = "TARGETDEPARTMENT_ID"; 
+		public const string TARGETDEPARTMENT_NAME = "TARGETDEPARTMENT_NAME"; 
         
 		public const string Comment_DEPARTMENT_ID = "部门内码"; 
 		public const string Comment_DEPARTMENT_NAME = "部门名称"; 
@@ -57,6 +63,13 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
 		public const string Comment_SERVERPART_ID = "部门表示"; 
 		public const string Comment_PASSPORT_ID = "申请人内码"; 
 		public const string Comment_SUPPLIER_ID = "供应商内码"; 
+		public const string Comment_PROVINCE_CODE = "省份编码"; 
+		public const string Comment_MERCHANTS_ID = "商户内码"; 
+		public const string Comment_MERCHANTS_NAME = "商户名称"; 
+		public const string Comment_TARGETMERCHANTS_ID = "调入商户内码"; 
+		public const string Comment_TARGETMERCHANTS_NAME = "调入商户名称"; 
+		public const string Comment_TARGETDEPARTMENT_ID = "调入部门内码"; 
+		public const string Comment_TARGETDEPARTMENT_NAME = "调入部门名称"; 
 		
         public TableSchema_APPLYPROINST()
         {

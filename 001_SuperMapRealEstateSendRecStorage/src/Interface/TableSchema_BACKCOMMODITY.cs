@@ -130,6 +130,14 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         /// DUTY_PARAGRAPH,税率
         /// </summary>
         public const string DUTY_PARAGRAPH = "DUTY_PARAGRAPH";
+        /// <summary>
+        /// MERCHANTS_ID,商户内码
+        /// </summary>
+        public const string MERCHANTS_ID = "MERCHANTS_ID";
+        /// <summary>
+        /// MERCHANTS_NAME,商户名称
+        /// </summary>
+        public const string MERCHANTS_NAME = "MERCHANTS_NAME";
 
         /// <summary>
         /// BACKCOMMODITY_ID,内码
@@ -231,6 +239,14 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         /// DUTY_PARAGRAPH,税率
         /// </summary>
         public const string Comment_DUTY_PARAGRAPH = "税率";
+        /// <summary>
+        /// MERCHANTS_ID,商户内码
+        /// </summary>
+        public const string Comment_MERCHANTS_ID = "商户内码";
+        /// <summary>
+        /// MERCHANTS_NAME,商户名称
+        /// </summary>
+        public const string Comment_MERCHANTS_NAME = "商户名称";
         #endregion
     }
 }

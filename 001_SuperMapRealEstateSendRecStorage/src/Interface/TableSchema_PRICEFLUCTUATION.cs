@@ -38,6 +38,34 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         
         public const string OPERATE_DATE = "OPERATE_DATE";
         
+        public const string SENDRECPROINST_ID = "SENDRECPROINST_ID";
+        
+        public const string SENDRECPROINST_CODE = "SENDRECPROINST_CODE";
+        
+        public const string SUPPLIER_ID = "SUPPLIER_ID";
+        
+        public const string SUPPLIER_NAME = "SUPPLIER_NAME";
+        
+        public const string OPERATE_UNIT = "OPERATE_UNIT";
+        
+        public const string OPERATE_COUNT = "OPERATE_COUNT";
+        
+        public const string TOTAL_COUNT = "TOTAL_COUNT";
+        
+        public const string TOTAL_TAXPRICE = "TOTAL_TAXPRICE";
+        
+        public const string RAWMATERIAL_DESC = "RAWMATERIAL_DESC";
+        
+        public const string SERVERPART_ID = "SERVERPART_ID";
+        
+        public const string SERVERPART_NAME = "SERVERPART_NAME";
+        
+        public const string RAWMATERIALBASE_ID = "RAWMATERIALBASE_ID";
+        
+        public const string FLUCTUATION_STARTDATE = "FLUCTUATION_STARTDATE";
+        
+        public const string FLUCTUATION_ENDDATE = "FLUCTUATION_ENDDATE";
+        
         public const string Comment_PRICEFLUCTUATION_ID = "内码";
         
         public const string Comment_RAWMATERIAL_ID = "原材料内码";
@@ -60,5 +88,33 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         /// The label marks this as the time the price was recorded.
         /// </summary>
         public const string Comment_OPERATE_DATE = "记录时间";
+        
+        public const string Comment_SENDRECPROINST_ID = "受控方ID";
+        
+        public const string Comment_SENDRECPROINST_CODE = "受控方编码";
+        
+        public const string Comment_SUPPLIER_ID = "供应商ID";
+        
+        public const string Comment_SUPPLIER_NAME = "供应商名称";
+        
+        public const string Comment_OPERATE_UNIT = "作业单位";
+        
+        public const string Comment_OPERATE_COUNT = "作业数量";
+        
+        public const string Comment_TOTAL_COUNT = "累计数量";
+        
+        public const string Comment_TOTAL_TAXPRICE = "总金额";
+        
+        public const string Comment_RAWMATERIAL_DESC = "备注";
+        
+        public const string Comment_SERVERPART_ID = "分销商ID";
+        
+        public const string Comment_SERVERPART_NAME = "分销商名称";
+        
+        public const string Comment_RAWMATERIALBASE_ID = "基础物料ID";
+        
+        public const string Comment_FLUCTUATION_STARTDATE = "波动单起始日期";
+        
+        public const string Comment_FLUCTUATION_ENDDATE = "波动单截止日期";
     }
 }

@@ -63,6 +63,12 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         
         public const string RAWMATERIAL_DESC = "RAWMATERIAL_DESC";
         
+        public const string UNIT_COUNT = "UNIT_COUNT";
+        
+        public const string MARKET_PRICE = "MARKET_PRICE";
+        
+        public const string CHECK_STATE = "CHECK_STATE";
+        
         public const string Comment_RAWMATERIAL_ID = "餐饮原材料内码";
         
         public const string Comment_RAWMATERIALBASE_ID = "餐饮原材料基础库内码";
@@ -96,5 +102,11 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         public const string Comment_OPERATE_DATE = "修改时间";
         
         public const string Comment_RAWMATERIAL_DESC = "备注说明";
+        
+        public const string Comment_UNIT_COUNT = "单位换算";
+        
+        public const string Comment_MARKET_PRICE = "参考市价";
+        
+        public const string Comment_CHECK_STATE = "校核状态";
     }
 }

@@ -1,4 +1,3 @@
-using ELVOVEX.RealEstate.Core.TableSchema;
 
 
 namespace SuperMap.RealEstate.SendRec.Storage.Interface
@@ -36,6 +35,12 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
 		public const string SENDRECPROINST_FINISHDATE = "SENDRECPROINST_FINISHDATE"; 
 		public const string SENDRECPROINST_STATE = "SENDRECPROINST_STATE"; 
 		public const string SENDRECPROINST_DESC = "SENDRECPROINST_DESC"; 
+		public const string OPERATE_TOTALCOUNT = "OPERATE_TOTALCOUNT"; 
+		public const string TOTAL_COUNT = "TOTAL_COUNT"; 
+		public const string TOTAL_TAXPRICE = "TOTAL_TAXPRICE"; 
+		public const string TOTAL_PRICE = "TOTAL_PRICE"; 
+		public const string SUPPLIER_ID = "SUPPLIER_ID"; 
+		public const string SUPPLIER_NAME = "SUPPLIER_NAME"; 
         
 		public const string Comment_SENDRECPROINST_ID = "业务流程内码"; 
 		public const string Comment_SENDRECPROINST_CODE = "业务编号"; 
@@ -51,6 +56,12 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
 		public const string Comment_SENDRECPROINST_FINISHDATE = "办结时间"; 
 		public const string Comment_SENDRECPROINST_STATE = "业务状态"; 
 		public const string Comment_SENDRECPROINST_DESC = "备注说明"; 
+		public const string Comment_OPERATE_TOTALCOUNT = "操作数量"; 
+		public const string Comment_TOTAL_COUNT = "数量"; 
+		public const string Comment_TOTAL_TAXPRICE = "采购含税金额"; 
+		public const string Comment_TOTAL_PRICE = "采购金额"; 
+		public const string Comment_SUPPLIER_ID = "供应商标识"; 
+		public const string Comment_SUPPLIER_NAME = "供应商名称"; 
 		
         public TableSchema_SENDRECPROINST()
         {

@@ -1,4 +1,3 @@
-using ELVOVEX.RealEstate.Core.TableSchema;
 
 
 namespace SuperMap.RealEstate.SendRec.Storage.Interface

@@ -1,4 +1,3 @@
-using ELVOVEX.RealEstate.Core.TableSchema;
 
 
 namespace SuperMap.RealEstate.SendRec.Storage.Interface
@@ -16,6 +15,8 @@ namespace SuperMap.RealEstate.SendRec.Storage.Interface
         /// The key column drops the TEMP prefix that the table name carries.
         /// </summary>
         public const string KeyFieldName = "CHECKCOMMODITYDETAIL_ID";
+        public const string t_OWNER = "SENDREC_STORAGE";
+        public const string t_NAME = "T_TEMPCHECKCOMMODITYDETAIL";
 
 		public const string LOSSPROFIT_COUNT = "LOSSPROFIT_COUNT"; 
 		public const string CHECKCOMMODITYDETAIL_ID = "CHECKCOMMODITYDETAIL_ID"; 

@@ -729,6 +729,56 @@ namespace SuperMap.RealEstate.SendRec.Storage.Model
             get { return _Modify_DUTY_PARAGRAPH; }
             set { _Modify_DUTY_PARAGRAPH = value; }
         }
+
+        /// <summary>
+        /// 商户内码
+        /// </summary>
+        private int? _MERCHANTS_ID;
+        [DataMember]
+        public int? MERCHANTS_ID
+        {
+            get { return _MERCHANTS_ID; }
+            set
+            {
+                if (_MERCHANTS_ID != value)
+                {
+                    _MERCHANTS_ID = value;
+                    _Modify_MERCHANTS_ID = true;
+                }
+            }
+        }
+        private bool _Modify_MERCHANTS_ID;
+        [DataMember]
+        public bool Modify_MERCHANTS_ID
+        {
+            get { return _Modify_MERCHANTS_ID; }
+            set { _Modify_MERCHANTS_ID = value; }
+        }
+
+        /// <summary>
+        /// 商户名称
+        /// </summary>
+        private string _MERCHANTS_NAME;
+        [DataMember]
+        public string MERCHANTS_NAME
+        {
+            get { return _MERCHANTS_NAME; }
+            set
+            {
+                if (_MERCHANTS_NAME != value)
+                {
+                    _MERCHANTS_NAME = value;
+                    _Modify_MERCHANTS_NAME = true;
+                }
+            }
+        }
+        private bool _Modify_MERCHANTS_NAME;
+        [DataMember]
+        public bool Modify_MERCHANTS_NAME
+        {
+            get { return _Modify_MERCHANTS_NAME; }
+            set { _Modify_MERCHANTS_NAME = value; }
+        }
         #endregion Members
     }
 }

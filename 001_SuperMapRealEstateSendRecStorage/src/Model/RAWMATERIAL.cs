@@ -66,6 +66,15 @@ namespace SuperMap.RealEstate.SendRec.Storage.Model
 		private string _RAWMATERIAL_DESC;
 		private bool _Modify_RAWMATERIAL_DESC;
 
+		private double? _UNIT_COUNT;
+		private bool _Modify_UNIT_COUNT;
+
+		private double? _MARKET_PRICE;
+		private bool _Modify_MARKET_PRICE;
+
+		private short? _CHECK_STATE;
+		private bool _Modify_CHECK_STATE;
+
         /// <summary>
         /// 原材料ID(加密)
         /// </summary>
@@ -705,6 +714,104 @@ namespace SuperMap.RealEstate.SendRec.Storage.Model
 			set
 			{
 				_Modify_RAWMATERIAL_DESC = value;
+			}
+		}
+
+        /// <summary>
+        /// 单位换算
+        /// </summary>
+        [DataMember]
+		public double? UNIT_COUNT 
+        { 
+            get
+            {
+                return _UNIT_COUNT;
+            }
+            set
+            {
+                if (_UNIT_COUNT != value)
+                {
+					_UNIT_COUNT = value;
+					_Modify_UNIT_COUNT = true;
+                }
+            }
+        }
+		[DataMember]
+		public bool Modify_UNIT_COUNT 
+		{ 
+			get 
+			{ 
+				return _Modify_UNIT_COUNT; 
+			}
+			set
+			{
+				_Modify_UNIT_COUNT = value;
+			}
+		}
+
+
+        /// <summary>
+        /// 参考市价
+        /// </summary>
+        [DataMember]
+		public double? MARKET_PRICE 
+        { 
+            get
+            {
+                return _MARKET_PRICE;
+            }
+            set
+            {
+                if (_MARKET_PRICE != value)
+                {
+					_MARKET_PRICE = value;
+					_Modify_MARKET_PRICE = true;
+                }
+            }
+        }
+		[DataMember]
+		public bool Modify_MARKET_PRICE 
+		{ 
+			get 
+			{ 
+				return _Modify_MARKET_PRICE; 
+			}
+			set
+			{
+				_Modify_MARKET_PRICE = value;
+			}
+		}
+
+
+        /// <summary>
+        /// 校核状态
+        /// </summary>
+        [DataMember]
+		public short? CHECK_STATE 
+        { 
+            get
+            {
+                return _CHECK_STATE;
+            }
+            set
+            {
+                if (_CHECK_STATE != value)
+                {
+					_CHECK_STATE = value;
+					_Modify_CHECK_STATE = true;
+                }
+            }
+        }
+		[DataMember]
+		public bool Modify_CHECK_STATE 
+		{ 
+			get 
+			{ 
+				return _Modify_CHECK_STATE; 
+			}
+			set
+			{
+				_Modify_CHECK_STATE = value;
 			}
 		}
 	}
