@@ -5,7 +5,6 @@ using System.Data;
 using System.Globalization;
 
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Servers;
 
 using SuperMap.RealEstate.SendRec.Storage.Interface;
 using SuperMap.RealEstate.SendRec.Storage.References;

@@ -2,12 +2,10 @@ using System.Data;
 using System.Collections.Generic;
 using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.Identity;
-using SuperMap.RealEstate.Schema;
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Web;
 using SuperMap.RealEstate.SendRec.Storage.Interface;
-using SuperMap.RealEstate.SendRec.Storage.Resources;
 using SuperMap.RealEstate.SendRec.Storage.Model;
 using SuperMap.RealEstate.SendRec.Storage.References;
 namespace SuperMap.RealEstate.SendRec.Storage.Business

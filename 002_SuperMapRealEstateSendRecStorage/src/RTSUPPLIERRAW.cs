@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
 using System.Data;
-using SuperMap.RealEstate.Web.Staging;
-using SuperMap.RealEstate.Web.Exceptions;
 using SuperMap.RealEstate.SendRec.Storage.Model;
 
 namespace SuperMap.RealEstate.SendRec.Storage.Business

@@ -4,10 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using GARNETO.Common;
-using GARNETO.Common.Common;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.HighWay.Storage.Business;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.SendRec.Storage.Business
 {

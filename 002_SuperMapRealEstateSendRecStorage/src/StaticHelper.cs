@@ -7,9 +7,6 @@ using System.Data;
 using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.Identity;
 using SuperMap.RealEstate.Coop.Merchant.Business;
-using SuperMap.RealEstate.Core;
-using SuperMap.RealEstate.Schema;
-using SuperMap.RealEstate.Web;
 
 namespace SuperMap.RealEstate.SendRec.Storage.Business
 {
@@ -48,7 +45,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             {
                 string mtf = MaterialFlow;
                 string fieldEnumId = new APPLYPROINST(_Transaction).ExecuteDataTable("SELECT B.* FROM PLATFORM_DICTIONARY.T_FIELDEXPLAIN A,PLATFORM_DICTIONARY.T_FIELDENUM B \r\n                    WHERE A.FIELDEXPLAIN_ID = B.FIELDEXPLAIN_ID AND A.FIELDEXPLAIN_FIELD = 'MATERIALFLOW' AND B.FIELDENUM_VALUE = " + MaterialFlow).Rows[0]["FIELDENUM_ID"].ToString();
-                new APPLYCOMMODITY(_Transaction).GetMaterialFlow(ref mtf, fieldEnumId, "");
+                new APPLYCOMMODITY(_Transaction).GetMaterialFlow(ref mtf, fieldEnumId, "", false);
                 _CmdWhere += " AND MATERIALFLOW in(" + mtf + ")";
             }
 

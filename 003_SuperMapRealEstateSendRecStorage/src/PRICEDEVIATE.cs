@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ObjectMapping;
 using SuperMap.RealEstate.SendRec.Storage.Model;
 namespace SuperMap.RealEstate.SendRec.Storage.References
 {

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ObjectMapping;
 using SuperMap.RealEstate.SendRec.Storage.Model;
 namespace SuperMap.RealEstate.SendRec.Storage.References
 {
@@ -334,11 +333,11 @@ namespace SuperMap.RealEstate.SendRec.Storage.References
 		/// 获取或设置状态。
 		/// <value>状态。</value>
 		///</summary>
-		public Nullable<short> RAWMATERIAL_STATE
+		public Nullable<int> RAWMATERIAL_STATE
         {
 			get
 			{
-				// The state is a nullable short whose values are not checked here. The same
+				// The state is a nullable int whose values are not checked here. The same
 				// applies to CHECK_STATE.
 				return this.PropertyObject.RAWMATERIAL_STATE;
 			}

@@ -361,6 +361,51 @@ namespace SuperMap.RealEstate.SendRec.Storage.References
             set { PropertyObject.UNIT = value; }
         }
 
+        /// <summary>
+        /// 部门内码
+        /// </summary>
+        public int? DEPARTMENT_ID
+        {
+            get { return PropertyObject.DEPARTMENT_ID; }
+            set { PropertyObject.DEPARTMENT_ID = value; }
+        }
+
+        /// <summary>
+        /// 部门名称
+        /// </summary>
+        public string DEPARTMENT_NAME
+        {
+            get { return PropertyObject.DEPARTMENT_NAME; }
+            set { PropertyObject.DEPARTMENT_NAME = value; }
+        }
+
+        /// <summary>
+        /// 省份编码
+        /// </summary>
+        public int? PROVINCE_CODE
+        {
+            get { return PropertyObject.PROVINCE_CODE; }
+            set { PropertyObject.PROVINCE_CODE = value; }
+        }
+
+        /// <summary>
+        /// 商户内码
+        /// </summary>
+        public int? MERCHANTS_ID
+        {
+            get { return PropertyObject.MERCHANTS_ID; }
+            set { PropertyObject.MERCHANTS_ID = value; }
+        }
+
+        /// <summary>
+        /// 商户名称
+        /// </summary>
+        public string MERCHANTS_NAME
+        {
+            get { return PropertyObject.MERCHANTS_NAME; }
+            set { PropertyObject.MERCHANTS_NAME = value; }
+        }
+
 		#endregion
 
         #region Exists/_Select/_Delete method
