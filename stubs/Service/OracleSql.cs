@@ -1,0 +1,264 @@
+// Stand-in detail of the service (stubs/Service): the Oracle constructs that MariaDB's Oracle mode
+// lacks, rewritten before the SQL runs, and the binding of :NAME parameters. Keep it small: add a
+// rewrite only when a job's SQL needs it (DESIGN, "Stand-ins" 3).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Text;
+using MySqlConnector;
+
+namespace SendRec.ServiceHost
+{
+    internal static class OracleSql
+    {
+        /// <summary>A command for the SQL as Oracle would take it, with the dictionary's values
+        /// bound to its :NAME placeholders (keys with or without ':' / '@').</summary>
+        public static MySqlCommand Command(string sql, IDictionary<string, object> parameters, MySqlConnection connection, MySqlTransaction transaction)
+        {
+            var command = new MySqlCommand(Rewrite(sql), connection, transaction);
+            if (parameters != null)
+                foreach (var pair in parameters)
+                    command.Parameters.AddWithValue("@" + pair.Key.TrimStart(':', '@'), Value(pair.Value));
+            return command;
+        }
+
+        private static object Value(object value)
+        {
+            if (value == null || value is DBNull) return DBNull.Value;
+            if (value is string s) return s.Length == 0 ? (object)DBNull.Value : s;   // Oracle: '' is NULL
+            if (value is Enum) return Convert.ToInt64(value, CultureInfo.InvariantCulture);
+            if (value is bool b) return b ? 1 : 0;
+            return value;
+        }
+
+        /// <summary>
+        /// Rewrites, outside string literals, quoted names and comments:
+        /// :NAME placeholders to @NAME; WM_CONCAT / WMSYS.WM_CONCAT to GROUP_CONCAT;
+        /// TO_DATE(...) or SYSDATE followed by + / - a number of days to date arithmetic;
+        /// UPDATE ... SET (a, b) = (SELECT x, y FROM ...) to SET a = (SELECT x FROM ...), b = (SELECT y FROM ...).
+        /// </summary>
+        public static string Rewrite(string sql)
+        {
+            if (string.IsNullOrEmpty(sql)) return sql;
+            var t = Tokenize(sql);
+            var output = new StringBuilder(sql.Length + 16);
+            for (int i = 0; i < t.Count; i++)
+            {
+                string text = t[i];
+                if (text.Length > 1 && text[0] == ':' && IsWordStart(text[1]))
+                {
+                    output.Append('@').Append(text, 1, text.Length - 1);
+                }
+                else if (Is(text, "WMSYS") && Next(t, i) is int dot && t[dot] == "." && Next(t, dot) is int f && Is(t[f], "WM_CONCAT"))
+                {
+                    output.Append("GROUP_CONCAT");
+                    i = f;
+                }
+                else if (Is(text, "WM_CONCAT"))
+                {
+                    output.Append("GROUP_CONCAT");
+                }
+                else if ((Is(text, "TO_DATE") || Is(text, "SYSDATE")) && !(Prev(t, i) is int p && t[p] == ".") && DatePlusDays(t, i, out int end, out string replacement))
+                {
+                    output.Append(replacement);
+                    i = end;
+                }
+                else if (Is(text, "SET") && RowAssignment(t, i, out end, out replacement))
+                {
+                    output.Append(replacement);
+                    i = end;
+                }
+                else
+                {
+                    output.Append(text);
+                }
+            }
+            return output.ToString();
+        }
+
+        // TO_DATE(...) + n  ->  (TO_DATE(...) + INTERVAL n DAY); end = index of the number token.
+        private static bool DatePlusDays(List<string> t, int i, out int end, out string replacement)
+        {
+            end = i; replacement = null;
+            int last = i;
+            if (Is(t[i], "TO_DATE"))
+            {
+                if (!(Next(t, i) is int open) || t[open] != "(") return false;
+                last = Close(t, open);
+                if (last < 0) return false;
+            }
+            if (!(Next(t, last) is int op) || (t[op] != "+" && t[op] != "-")) return false;
+            if (!(Next(t, op) is int n) || !char.IsDigit(t[n][0]) && t[n][0] != '.') return false;
+            if (Next(t, n) is int after && (t[after] == "*" || t[after] == "/")) return false;
+            decimal days = decimal.Parse(t[n], CultureInfo.InvariantCulture);
+            string interval = days == decimal.Truncate(days) ? t[n] + " DAY"
+                : (days * 86400).ToString(CultureInfo.InvariantCulture) + " SECOND";
+            replacement = "(" + Rewrite(Join(t, i, last)) + " " + t[op] + " INTERVAL " + interval + ")";
+            end = n;
+            return true;
+        }
+
+        // SET (a, b) = (SELECT x, y FROM rest)  ->  SET a = (SELECT x FROM rest), b = (SELECT y FROM rest)
+        private static bool RowAssignment(List<string> t, int i, out int end, out string replacement)
+        {
+            end = i; replacement = null;
+            if (!(Next(t, i) is int open) || t[open] != "(") return false;
+            int close = Close(t, open);
+            if (close < 0 || !(Next(t, close) is int eq) || t[eq] != "=") return false;
+            if (!(Next(t, eq) is int subOpen) || t[subOpen] != "(") return false;
+            int subClose = Close(t, subOpen);
+            if (subClose < 0 || !(Next(t, subOpen) is int select) || !Is(t[select], "SELECT")) return false;
+
+            var columns = SplitTopLevel(t, open + 1, close - 1, -1, out _);
+            var items = SplitTopLevel(t, select + 1, subClose - 1, 0, out int from);
+            if (from < 0 || columns.Count != items.Count) return false;
+            string rest = Rewrite(Join(t, from, subClose - 1));
+            var sb = new StringBuilder("SET ");
+            for (int k = 0; k < columns.Count; k++)
+                sb.Append(k == 0 ? "" : ", ").Append(columns[k].Trim()).Append(" = (SELECT ").Append(Rewrite(items[k].Trim())).Append(' ').Append(rest).Append(')');
+            replacement = sb.ToString();
+            end = subClose;
+            return true;
+        }
+
+        // Splits tokens [from..to] at commas of depth 0; with stopAtFrom, stops at a depth-0 FROM.
+        private static List<string> SplitTopLevel(List<string> t, int from, int to, int stopAtFrom, out int fromIndex)
+        {
+            var parts = new List<string>();
+            var part = new StringBuilder();
+            int depth = 0;
+            fromIndex = -1;
+            for (int k = from; k <= to; k++)
+            {
+                if (t[k] == "(") depth++;
+                else if (t[k] == ")") depth--;
+                if (depth == 0 && stopAtFrom == 0 && Is(t[k], "FROM")) { fromIndex = k; break; }
+                if (depth == 0 && t[k] == ",") { parts.Add(part.ToString()); part.Clear(); continue; }
+                part.Append(t[k]);
+            }
+            parts.Add(part.ToString());
+            return parts;
+        }
+
+        /// <summary>Oracle hands every number to .NET as decimal: integer and floating columns of
+        /// the result (COUNT(*), NEXTVAL, ...) are turned into decimal columns.</summary>
+        public static DataSet WithOracleNumbers(DataSet dataSet)
+        {
+            var tables = new List<DataTable>();
+            foreach (DataTable table in dataSet.Tables) tables.Add(table);
+            dataSet.Tables.Clear();
+            foreach (var table in tables)
+            {
+                bool convert = false;
+                foreach (DataColumn column in table.Columns)
+                    convert |= IsNumber(column.DataType);
+                if (!convert) { dataSet.Tables.Add(table); continue; }
+                var copy = table.Clone();
+                foreach (DataColumn column in copy.Columns)
+                    if (IsNumber(column.DataType)) column.DataType = typeof(decimal);
+                copy.BeginLoadData();
+                foreach (DataRow row in table.Rows)
+                    copy.LoadDataRow(row.ItemArray, true);
+                copy.EndLoadData();
+                dataSet.Tables.Add(copy);
+            }
+            return dataSet;
+        }
+
+        private static bool IsNumber(Type type)
+        {
+            switch (Type.GetTypeCode(type))
+            {
+                case TypeCode.SByte: case TypeCode.Byte: case TypeCode.Int16: case TypeCode.UInt16:
+                case TypeCode.Int32: case TypeCode.UInt32: case TypeCode.Int64: case TypeCode.UInt64:
+                case TypeCode.Single: case TypeCode.Double:
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        // ---- tokens: words, numbers, :NAME, literals, quoted names, comments, spaces, single chars
+        private static List<string> Tokenize(string s)
+        {
+            var tokens = new List<string>();
+            int i = 0;
+            while (i < s.Length)
+            {
+                char c = s[i];
+                int j = i + 1;
+                if (c == '\'' || c == '"' || c == '`')
+                {
+                    while (j < s.Length)
+                    {
+                        if (c == '\'' && s[j] == '\\') { j += 2; continue; }   // MariaDB escapes in literals
+                        if (s[j] == c) { if (j + 1 < s.Length && s[j + 1] == c) { j += 2; continue; } j++; break; }
+                        j++;
+                    }
+                }
+                else if (c == '-' && j < s.Length && s[j] == '-')
+                {
+                    while (j < s.Length && s[j] != '\n') j++;
+                }
+                else if (c == '/' && j < s.Length && s[j] == '*')
+                {
+                    int stop = s.IndexOf("*/", j + 1, StringComparison.Ordinal);
+                    j = stop < 0 ? s.Length : stop + 2;
+                }
+                else if (char.IsWhiteSpace(c))
+                {
+                    while (j < s.Length && char.IsWhiteSpace(s[j])) j++;
+                }
+                else if (IsWordStart(c) || c == ':' && j < s.Length && IsWordStart(s[j]))
+                {
+                    while (j < s.Length && IsWordPart(s[j])) j++;
+                }
+                else if (char.IsDigit(c) || c == '.' && j < s.Length && char.IsDigit(s[j]))
+                {
+                    while (j < s.Length && (char.IsDigit(s[j]) || s[j] == '.')) j++;
+                }
+                tokens.Add(s.Substring(i, Math.Min(j, s.Length) - i));
+                i = Math.Min(j, s.Length);
+            }
+            return tokens;
+        }
+
+        private static bool IsWordStart(char c) => char.IsLetter(c) || c == '_';
+        private static bool IsWordPart(char c) => IsWordStart(c) || char.IsDigit(c) || c == '$' || c == '#';
+        private static bool Is(string token, string word) => string.Equals(token, word, StringComparison.OrdinalIgnoreCase);
+        private static bool IsSpace(string token) => char.IsWhiteSpace(token[0]) || token.StartsWith("--") || token.StartsWith("/*");
+
+        private static int? Next(List<string> t, int i)
+        {
+            for (int k = i + 1; k < t.Count; k++)
+                if (!IsSpace(t[k])) return k;
+            return null;
+        }
+
+        private static int? Prev(List<string> t, int i)
+        {
+            for (int k = i - 1; k >= 0; k--)
+                if (!IsSpace(t[k])) return k;
+            return null;
+        }
+
+        private static int Close(List<string> t, int open)
+        {
+            int depth = 0;
+            for (int k = open; k < t.Count; k++)
+            {
+                if (t[k] == "(") depth++;
+                else if (t[k] == ")" && --depth == 0) return k;
+            }
+            return -1;
+        }
+
+        private static string Join(List<string> t, int from, int to)
+        {
+            var sb = new StringBuilder();
+            for (int k = from; k <= to; k++) sb.Append(t[k]);
+            return sb.ToString();
+        }
+    }
+}
