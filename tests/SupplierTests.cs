@@ -8,17 +8,10 @@ namespace SendRecStorage.Tests
 {
     public class SupplierTests
     {
-        private static readonly Random Ids = new Random();
-
-        private static int NewServerpartId()
-        {
-            lock (Ids) return Ids.Next(100000, 999999);
-        }
-
         [Fact]
         public void GetListSupplierListsTheSuppliersOfOneServiceAreaInKeyOrder()
         {
-            int serverpartId = NewServerpartId();
+            int serverpartId = TestIds.Next();
             Transaction transaction = new Transaction();
             try
             {
@@ -44,7 +37,7 @@ namespace SendRecStorage.Tests
         [Fact]
         public void RollbackLeavesNoRowBehind()
         {
-            int serverpartId = NewServerpartId();
+            int serverpartId = TestIds.Next();
             Transaction transaction = new Transaction();
             SUPPLIER supplier = new SUPPLIER(transaction) { SUPPLIER_NAME = "回滚", SERVERPART_ID = serverpartId };
             supplier.Insert();

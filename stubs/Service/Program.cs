@@ -284,7 +284,6 @@ namespace SendRec.ServiceHost
             throttling.MaxConcurrentCalls = int.Parse(settings["MaxConcurrentCalls"]);
             host.Description.Behaviors.Add(new SessionInstances());
             host.Open();
-            Console.WriteLine("provider: " + ((ChannelDispatcher)host.ChannelDispatchers[0]).Endpoints[0].DispatchRuntime.InstanceContextProvider.GetType().FullName);
 
             var database = new MySqlConnectionStringBuilder(StorageService.ConnectionString);
             database.Remove("Password");
