@@ -212,7 +212,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
         public bool UpdateCommodity()
         {
             string updateSQL = "UPDATE COOP_MERCHANT.T_COMMODITY A SET COMMODITY_PURCHASEPRICE = ("
-                + "SELECT CASE WHEN C.OVERPLUSCOUNT = 0 THEN B.PURCHASE_TAXPRICE ELSE C.SUPPORT_PRICE / C.OVERPLUSCOUNT END "
+                + "SELECT CASE WHEN C.OVERPLUSCOUNT = 0 THEN B.PURCHASE_TAXPRICE ELSE C.SUPPORT_PRICE / (C.OVERPLUSCOUNT / CASE WHEN B.COMMODITY_UNIT = '斤' THEN 500 ELSE 1 END) END "
                 + "FROM SENDREC_STORAGE.T_RECCOMMODITY B,SENDREC_STORAGE.T_SERVERPARTSTOCK C "
                 + "WHERE A.COMMODITY_ID = B.COMMODITY_ID AND C.COMMODITY_ID = B.COMMODITY_ID AND B.APPLYPROINST_ID = "
                 + this.APPLYPROINST_ID + ") WHERE EXISTS(SELECT 1 FROM SENDREC_STORAGE.T_RECCOMMODITY B where B.APPLYPROINST_ID = "
@@ -236,7 +236,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                         _SUPPLIER.SUPPLIER_ID = SUPPLIER_ID;
                         if (!_SUPPLIER.Select())
                         {
-                            return null;
+                            return _SUPPLIER = null;
                         }
 
                         return _SUPPLIER;
