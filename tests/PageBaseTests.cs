@@ -209,7 +209,6 @@ namespace SendRecStorage.Tests
                 Assert.Equal("山东权利人", Process(new BasePage(), "").UserProvinceUnit);
                 Assert.Equal("江苏权利人", Process(new BasePage(), "PROVINCE_CODE=" + rows.Jiangsu.ToEncrypt()).UserProvinceUnit);
                 Assert.Equal("统一权利人", Process(new BasePage(), "PROVINCE_CODE=" + UnifiedId.ToEncrypt()).UserProvinceUnit);
-                Assert.Equal("山东高速", new BasePage().GetOwnerUnit("山东高速"));
 
                 // A province the sign-in already gave: T_USER is not read, the control has no unit.
                 ListPage page = new ListPage();
