@@ -36,7 +36,8 @@ namespace SendRec.ServiceHost
         /// Rewrites, outside string literals, quoted names and comments:
         /// :NAME placeholders to @NAME; WM_CONCAT / WMSYS.WM_CONCAT to GROUP_CONCAT;
         /// TO_DATE(...) or SYSDATE followed by + / - a number of days to date arithmetic;
-        /// UPDATE ... SET (a, b) = (SELECT x, y FROM ...) to SET a = (SELECT x FROM ...), b = (SELECT y FROM ...).
+        /// UPDATE ... SET (a, b) = (SELECT x, y FROM ...) to SET a = (SELECT x FROM ...), b = (SELECT y FROM ...);
+        /// FROM a X, b Y WHERE X.k(+) = Y.k AND ... to FROM b Y LEFT JOIN a X ON X.k = Y.k WHERE 1 = 1 AND ....
         /// </summary>
         public static string Rewrite(string sql)
         {
@@ -65,6 +66,11 @@ namespace SendRec.ServiceHost
                     i = end;
                 }
                 else if (Is(text, "SET") && RowAssignment(t, i, out end, out replacement))
+                {
+                    output.Append(replacement);
+                    i = end;
+                }
+                else if (Is(text, "FROM") && OuterJoin(t, i, out end, out replacement))
                 {
                     output.Append(replacement);
                     i = end;
@@ -120,6 +126,84 @@ namespace SendRec.ServiceHost
             replacement = sb.ToString();
             end = subClose;
             return true;
+        }
+
+        // FROM a X, b Y WHERE X.k(+) = Y.k AND c  ->  FROM b Y LEFT JOIN a X ON X.k = Y.k WHERE c: the tables
+        // marked (+) are joined last, each on its marked conditions; only a WHERE of AND-ed conditions.
+        private static bool OuterJoin(List<string> t, int i, out int end, out string replacement)
+        {
+            end = i; replacement = null;
+            int where = -1, stop = t.Count, depth = 0;
+            for (int k = i + 1; k < t.Count && stop == t.Count; k++)
+            {
+                if (t[k] == "(") depth++;
+                else if (t[k] == ")" && --depth < 0) stop = k;
+                else if (depth == 0 && where < 0 && Is(t[k], "WHERE")) where = k;
+                else if (depth == 0 && Array.Exists(ClauseEnds, w => Is(t[k], w))) stop = k;
+            }
+            if (where < 0) return false;
+            var joins = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+            var rest = new List<string>();
+            foreach (var c in Ranges(t, where + 1, stop - 1, "AND"))
+            {
+                var text = new StringBuilder();
+                string alias = null;
+                for (int k = c[0], d = 0; k <= c[1]; k++)
+                {
+                    if (d == 0 && Is(t[k], "OR")) return false;
+                    if (t[k] == "(" && Next(t, k) is int plus && t[plus] == "+" && Next(t, plus) is int close && t[close] == ")")
+                    {
+                        if (!(Prev(t, k) is int column) || !(Prev(t, column) is int dot) || t[dot] != "." || !(Prev(t, dot) is int a)) return false;
+                        alias = t[a];
+                        k = close;
+                        continue;
+                    }
+                    if (t[k] == "(") d++;
+                    else if (t[k] == ")") d--;
+                    text.Append(t[k]);
+                }
+                if (alias == null) rest.Add(Rewrite(text.ToString().Trim()));
+                else
+                {
+                    if (!joins.ContainsKey(alias)) joins.Add(alias, new List<string>());
+                    joins[alias].Add(Rewrite(text.ToString().Trim()));
+                }
+            }
+            if (joins.Count == 0) return false;
+            var inner = new List<string>();
+            var outer = new StringBuilder();
+            int matched = 0;
+            foreach (var item in Ranges(t, i + 1, where - 1, ","))
+            {
+                string table = Rewrite(Join(t, item[0], item[1]).Trim());
+                if (Prev(t, item[1] + 1) is int last && last >= item[0] && joins.TryGetValue(t[last], out var on))
+                {
+                    outer.Append(" LEFT JOIN ").Append(table).Append(" ON ").Append(string.Join(" AND ", on));
+                    matched++;
+                }
+                else inner.Add(table);
+            }
+            if (inner.Count == 0 || matched != joins.Count) return false;
+            replacement = "FROM " + string.Join(" CROSS JOIN ", inner) + outer + " WHERE " + (rest.Count == 0 ? "1 = 1" : string.Join(" AND ", rest)) + " ";
+            end = stop - 1;
+            return true;
+        }
+
+        private static readonly string[] ClauseEnds = { "GROUP", "ORDER", "HAVING", "UNION", "MINUS", "INTERSECT", "CONNECT" };
+
+        // [first, last] token ranges of [from..to] split at the depth-0 tokens equal to separator.
+        private static List<int[]> Ranges(List<string> t, int from, int to, string separator)
+        {
+            var ranges = new List<int[]>();
+            int start = from, depth = 0;
+            for (int k = from; k <= to; k++)
+            {
+                if (t[k] == "(") depth++;
+                else if (t[k] == ")") depth--;
+                else if (depth == 0 && Is(t[k], separator)) { ranges.Add(new[] { start, k - 1 }); start = k + 1; }
+            }
+            ranges.Add(new[] { start, to });
+            return ranges;
         }
 
         // Splits tokens [from..to] at commas of depth 0; with stopAtFrom, stops at a depth-0 FROM.
