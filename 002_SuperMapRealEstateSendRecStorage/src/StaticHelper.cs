@@ -190,7 +190,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             _CmdWhere = " AND Commodity_ID=" + Commodity_ID;
             if (Supplier_ID != "0")
             {
-                _CmdWhere += " AND Supplier_ID=" + Supplier_ID;
+                _CmdWhere += " AND A.Supplier_ID=" + Supplier_ID;
             }
             string _Query = @"SELECT * FROM (SELECT A.PURCHASE_TAXPRICE,A.PURCHASE_PRICE,A.DUTY_PARAGRAPH 
                 FROM SENDREC_STORAGE.T_RECCOMMODITY A,SENDREC_STORAGE.T_APPLYPROINST B 
