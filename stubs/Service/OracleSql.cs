@@ -151,7 +151,7 @@ namespace SendRec.ServiceHost
                 for (int k = c[0], d = 0; k <= c[1]; k++)
                 {
                     if (d == 0 && Is(t[k], "OR")) return false;
-                    if (t[k] == "(" && Next(t, k) is int plus && t[plus] == "+" && Next(t, plus) is int close && t[close] == ")")
+                    if (d == 0 && t[k] == "(" && Next(t, k) is int plus && t[plus] == "+" && Next(t, plus) is int close && t[close] == ")")
                     {
                         if (!(Prev(t, k) is int column) || !(Prev(t, column) is int dot) || t[dot] != "." || !(Prev(t, dot) is int a)) return false;
                         alias = t[a];
