@@ -36,12 +36,14 @@ namespace SendRec.ServiceHost
         /// Rewrites, outside string literals, quoted names and comments:
         /// :NAME placeholders to @NAME; WM_CONCAT / WMSYS.WM_CONCAT to GROUP_CONCAT;
         /// TO_DATE(...) or SYSDATE followed by + / - a number of days to date arithmetic;
-        /// UPDATE ... SET (a, b) = (SELECT x, y FROM ...) to SET a = (SELECT x FROM ...), b = (SELECT y FROM ...).
+        /// UPDATE ... SET (a, b) = (SELECT x, y FROM ...) to SET a = (SELECT x FROM ...), b = (SELECT y FROM ...);
+        /// FROM A, B WHERE B.x (+) = A.y to FROM A LEFT JOIN B ON B.x = A.y WHERE 1 = 1.
         /// </summary>
         public static string Rewrite(string sql)
         {
             if (string.IsNullOrEmpty(sql)) return sql;
             var t = Tokenize(sql);
+            if (OuterJoin(t, out string joined)) return Rewrite(joined);
             var output = new StringBuilder(sql.Length + 16);
             for (int i = 0; i < t.Count; i++)
             {
@@ -120,6 +122,49 @@ namespace SendRec.ServiceHost
             replacement = sb.ToString();
             end = subClose;
             return true;
+        }
+
+        // One condition alias.col (+) = expr: the FROM item with that alias, at the condition's depth,
+        // leaves the comma list and comes back as LEFT JOIN item ON alias.col = expr; the condition becomes 1 = 1.
+        private static bool OuterJoin(List<string> t, out string sql)
+        {
+            sql = null;
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i] != "(" || !(Next(t, i) is int plus) || t[plus] != "+" || !(Next(t, plus) is int close) || t[close] != ")") continue;
+                if (!(Prev(t, i) is int col) || !(Prev(t, col) is int dot) || t[dot] != "." || !(Prev(t, dot) is int alias)) return false;
+                if (!(Next(t, close) is int eq) || t[eq] != "=" || !(Next(t, eq) is int other)) return false;
+                int otherEnd = other;
+                if (Next(t, other) is int d2 && t[d2] == "." && Next(t, d2) is int c2) otherEnd = c2;
+                int where = -1, from = -1, depth = 0;
+                for (int k = alias - 1; k >= 0 && from < 0; k--)
+                {
+                    if (t[k] == ")") depth++;
+                    else if (t[k] == "(" && --depth < 0) return false;
+                    else if (depth == 0 && where < 0 && Is(t[k], "WHERE")) where = k;
+                    else if (depth == 0 && where >= 0 && Is(t[k], "FROM")) from = k;
+                }
+                if (from < 0) return false;
+                var items = new List<int[]>();
+                int start = from + 1;
+                depth = 0;
+                for (int k = from + 1; k <= where; k++)
+                {
+                    if (t[k] == "(") depth++;
+                    else if (t[k] == ")") depth--;
+                    else if (depth == 0 && (t[k] == "," || k == where)) { items.Add(new[] { start, k - 1 }); start = k + 1; }
+                }
+                int found = items.FindIndex(it => Prev(t, it[1] + 1) is int last && Is(t[last], t[alias]));
+                if (found < 0 || items.Count < 2) return false;
+                var list = new List<string>();
+                for (int k = 0; k < items.Count; k++)
+                    if (k != found) list.Add(Join(t, items[k][0], items[k][1]).Trim());
+                string join = " " + string.Join(", ", list) + " LEFT JOIN " + Join(t, items[found][0], items[found][1]).Trim()
+                    + " ON " + Join(t, alias, col) + " = " + Join(t, other, otherEnd) + " ";
+                sql = Join(t, 0, from) + join + Join(t, where, alias - 1) + "1 = 1" + Join(t, otherEnd + 1, t.Count - 1);
+                return true;
+            }
+            return false;
         }
 
         // Splits tokens [from..to] at commas of depth 0; with stopAtFrom, stops at a depth-0 FROM.
