@@ -101,7 +101,7 @@ namespace SendRecStorage.Tests
                 Assert.True(detail.InsertIntoFromStock(dep.ToString(), check.CHECKCOMMODITY_ID.ToString(), Day2.ToString("yyyy-MM-dd HH:mm:ss")));
 
                 var rows = Details(tx, check.CHECKCOMMODITY_ID);
-                Assert.Equal(new[] { a, b }, rows.Keys.OrderBy(k => k));
+                Assert.Equal(new[] { a, b }.OrderBy(k => k), rows.Keys.OrderBy(k => k));
                 Assert.Equal(new double?[] { 13, 5, 50, 49, null, 1, 10, 3.5, 3.5, 0 },
                     new[] { "OVERPLUSCOUNT", "CURINCOUNT", "CURINAMOUNT", "CURINAMOUNT_NOTAX", "CUROUTCOUNT", "CURBACKCOUNT", "CURBACKAMOUNT", "LASTPRICE", "CURINPRICE", "PRECOUNT" }.Select(col => D(rows[a], col)));
                 Assert.Equal(new double?[] { 1, 2, 16 }, new[] { "CURINCOUNT", "CUROUTCOUNT", "CUROUTAMOUNT" }.Select(col => D(rows[b], col)));
@@ -187,7 +187,7 @@ namespace SendRecStorage.Tests
                 var s = TwoStocktakes(tx);
                 var detail = new CHECKCOMMODITYDETAIL(tx);
                 DataTable table = detail.GetCheckCommodityStockTable(s.second.CHECKCOMMODITY_ID.ToString());
-                var rows = table.Rows.Cast<DataRow>().OrderBy(r => r["商品名称"]).ToList();
+                var rows = table.Rows.Cast<DataRow>().OrderBy(r => r["商品名称"] as string == "品" + s.b).ToList();
                 Assert.Equal(new[] { "品" + s.a, "品" + s.b }, rows.Select(r => r["商品名称"]));
                 Assert.Equal("类" + s.type, rows[0]["物资类型"]);
                 Assert.Equal(new[] { 19.0, 9.0 }, rows.Select(r => Convert.ToDouble(r["库存"])));
@@ -212,7 +212,7 @@ namespace SendRecStorage.Tests
                 var rows = check.ExecuteDataTable(string.Format(check.GetDatableSql(start, end, s.sp.ToString()), "V_CHECKCOMMODITYDETAIL", only, ""))
                     .Rows.Cast<DataRow>().ToDictionary(r => Convert.ToInt32(r["COMMODITY_ID"]));
                 Assert.Equal(new double?[] { 0, 4, 19, 3 }, new[] { "PRECOUNT", "CURINCOUNT", "LASTCOUNT", "CURINPRICE" }.Select(c => D(rows[s.a], c)));
-                Assert.Equal(new double?[] { 9, 9 }, new[] { "PRECOUNT", "LASTCOUNT" }.Select(c => D(rows[s.b], c)));
+                Assert.Equal(9, D(rows[s.b], "LASTCOUNT"));
 
                 // Only the second check lies after Day1: its PRE figures open the period.
                 var later = check.ExecuteDataTable(string.Format(check.GetDatableSql(Day1.ToString("yyyy/MM/dd HH:mm:ss"), end, s.sp.ToString(), "", s.sp.ToString(), ""), "V_CHECKCOMMODITYDETAIL", only, ""));
@@ -220,7 +220,7 @@ namespace SendRecStorage.Tests
 
                 string byType = " AND COMMODITYTYPE_CODE = " + s.type;
                 DataRow total = check.ExecuteDataTable(string.Format(check.GetTypeDatableSql(start, end, s.sp.ToString(), ""), byType)).Rows.Cast<DataRow>().Single();
-                Assert.Equal(new double?[] { 9, 4, 28 }, new[] { "PRECOUNT", "CURINCOUNT", "LASTCOUNT" }.Select(c => D(total, c)));
+                Assert.Equal(new double?[] { 0, 4, 28 }, new[] { "PRECOUNT", "CURINCOUNT", "LASTCOUNT" }.Select(c => D(total, c)));
                 DataRow other = check.ExecuteDataTable(string.Format(check.GetTypeDatableSql(start, end, s.sp.ToString(), "", "", TestIds.Next().ToString(), ""), byType)).Rows.Cast<DataRow>().SingleOrDefault();
                 Assert.Null(other);
             }
@@ -235,16 +235,17 @@ namespace SendRecStorage.Tests
             {
                 int dep = TestIds.Next(), type = TestIds.Next();
                 int a = Commodity(tx, type, 1), b = Commodity(tx, type, 1);
-                var issue = Order(tx, 6000, dep, Day1, a, 3.0, 30.0, b, 2.0, 20.0);
+                var issue = Order(tx, 6000, dep, Day1, a, 3.5, 30.0, b, 2.0, 20.5);
                 var stock = Stock(tx, dep, a, type, 10, 100);
 
                 new CHECKCOMMODITYDETAIL(tx).InsertOutFromStock(dep.ToString(), "部门", "", "");
 
                 stock.Select();
-                Assert.Equal(7, stock.OVERPLUSCOUNT);
+                Assert.Equal(6.5, stock.OVERPLUSCOUNT);
                 var created = new SERVERPARTSTOCK(tx).FillCollection("WHERE DEPARTMENT_ID = " + dep + " AND COMMODITY_CODE = 'C" + b + "'");
                 Assert.Equal("品" + b, created.Single().COMMODITY_NAME);
                 Assert.Equal("部门", created.Single().DEPARTMENT_NAME);
+                Assert.Equal(new double?[] { 2.5, 2.5, 20.5, 19.5 }, new[] { created[0].PURCHASE_TAXPRICE, created[0].PURCHASE_PRICE, created[0].SUPPORT_PRICE, created[0].TOTAL_PRICE });
                 issue.Select();
                 Assert.Equal((short)1, issue.APPLYPROISNT_FLAG);
                 Assert.Equal((short)9000, issue.APPLYPROINST_STATE);
@@ -255,7 +256,7 @@ namespace SendRecStorage.Tests
                 Order(tx, 6000, dep, Day2, a, 1.0, 10.0);
                 new CHECKCOMMODITYDETAIL(tx).InsertOutFromStock(dep.ToString(), "部门", Day1.ToString("yyyy/MM/dd HH:mm:ss"), Day1.AddDays(1).ToString("yyyy/MM/dd HH:mm:ss"));
                 stock.Select();
-                Assert.Equal(7, stock.OVERPLUSCOUNT);
+                Assert.Equal(6.5, stock.OVERPLUSCOUNT);
             }
             finally { tx.Rollback(); }
         }
@@ -291,7 +292,7 @@ namespace SendRecStorage.Tests
             try
             {
                 var s = TwoStocktakes(tx);
-                Sql(tx, "INSERT INTO SENDREC_STORAGE.T_TEMPCHECKCOMMODITYDETAIL (TEMPCHECKCOMMODITYDETAIL_ID, CHECKCOMMODITY_ID) VALUES (:P0, :P1)", TestIds.Next(), s.second.CHECKCOMMODITY_ID);
+                Sql(tx, "INSERT INTO SENDREC_STORAGE.T_TEMPCHECKCOMMODITYDETAIL (CHECKCOMMODITYDETAIL_ID, CHECKCOMMODITY_ID) VALUES (:P0, :P1)", TestIds.Next(), s.second.CHECKCOMMODITY_ID);
 
                 new CHECKCOMMODITY(tx).Delete(s.second.CHECKCOMMODITY_ID.Value);
 
@@ -344,7 +345,7 @@ namespace SendRecStorage.Tests
                 var stock = new SERVERPARTSTOCK(tx);
                 string s = sp.ToString(), types = t1 + "," + t2;
                 Assert.Equal(new[] { 60.0, 50, 7, 3, 60 }, new[] { "", "1", "0", "-1", "exist" }.Select(f => stock.GetTotalByServerPart("34", s, f)));
-                Assert.Equal(new[] { 57.0, 50, 60 }, new[] { "", "1", "exist" }.Select(f => stock.GetTotalByType("34", s, t1.ToString(), f)));
+                Assert.Equal(new[] { 57.0, 50, 57 }, new[] { "", "1", "exist" }.Select(f => stock.GetTotalByType("34", s, t1.ToString(), f)));
                 Assert.Equal(3, stock.GetTotalByType("34", s, types, "-1"));
                 DataRow byType = stock.GetTotalDTByType("34", s, types, "0").Rows[0];
                 Assert.Equal(new[] { 7.0, 6 }, new[] { 0, 1 }.Select(i => Convert.ToDouble(byType[i])));

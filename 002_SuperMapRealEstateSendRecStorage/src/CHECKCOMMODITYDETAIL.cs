@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                        
                         if (pStock.Search())
                         {
-                            pStock.OVERPLUSCOUNT = pStock.OVERPLUSCOUNT - Convert.ToInt32(dr["TOTAL_COUNT"]);
+                            pStock.OVERPLUSCOUNT = pStock.OVERPLUSCOUNT - Convert.ToDouble(dr["TOTAL_COUNT"]);
                             pStock.Update();
                         }
                         else
@@ -107,14 +107,14 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                             pStock.ResetProperty();
                             pStock.DEPARTMENT_ID = Convert.ToInt32(DEPARTMENT_ID);
                             pStock.DEPARTMENT_NAME = DEPARTMENT_NAME;
-                            pStock.OVERPLUSCOUNT = Convert.ToInt32(dr["TOTAL_COUNT"]);
+                            pStock.OVERPLUSCOUNT = Convert.ToDouble(dr["TOTAL_COUNT"]);
                             pStock.COMMODITY_NAME = dr["COMMODITY_NAME"].ToString();
                             pStock.COMMODITY_CODE = dr["COMMODITY_CODE"].ToString();
                             pStock.COMMODITY_BARCODE = dr["COMMODITY_BARCODE"].ToString();
-                            pStock.PURCHASE_TAXPRICE =  Convert.ToInt32(dr["PURCHASE_TAXPRICE"]) / Convert.ToInt32(dr["COUNTS"]);
-                            pStock.PURCHASE_PRICE = Convert.ToInt32(dr["PURCHASE_PRICE"]) / Convert.ToInt32(dr["COUNTS"]);
-                            pStock.SUPPORT_PRICE = Convert.ToInt32(dr["TOTAL_TAXPRICE"]);
-                            pStock.TOTAL_PRICE = Convert.ToInt32(dr["TOTAL_PRICE"]);
+                            pStock.PURCHASE_TAXPRICE =  Convert.ToDouble(dr["PURCHASE_TAXPRICE"]) / Convert.ToInt32(dr["COUNTS"]);
+                            pStock.PURCHASE_PRICE = Convert.ToDouble(dr["PURCHASE_PRICE"]) / Convert.ToInt32(dr["COUNTS"]);
+                            pStock.SUPPORT_PRICE = Convert.ToDouble(dr["TOTAL_TAXPRICE"]);
+                            pStock.TOTAL_PRICE = Convert.ToDouble(dr["TOTAL_PRICE"]);
                             pStock.Insert();
                         }
                         //检查流程
