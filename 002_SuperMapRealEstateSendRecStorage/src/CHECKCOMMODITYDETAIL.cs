@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                        
                         if (pStock.Search())
                         {
-                            pStock.OVERPLUSCOUNT = pStock.OVERPLUSCOUNT - Convert.ToInt32(dr["TOTAL_COUNT"]);
+                            pStock.OVERPLUSCOUNT = pStock.OVERPLUSCOUNT - Convert.ToDouble(dr["TOTAL_COUNT"]);
                             pStock.Update();
                         }
                         else
@@ -107,14 +107,14 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                             pStock.ResetProperty();
                             pStock.DEPARTMENT_ID = Convert.ToInt32(DEPARTMENT_ID);
                             pStock.DEPARTMENT_NAME = DEPARTMENT_NAME;
-                            pStock.OVERPLUSCOUNT = Convert.ToInt32(dr["TOTAL_COUNT"]);
+                            pStock.OVERPLUSCOUNT = Convert.ToDouble(dr["TOTAL_COUNT"]);
                             pStock.COMMODITY_NAME = dr["COMMODITY_NAME"].ToString();
                             pStock.COMMODITY_CODE = dr["COMMODITY_CODE"].ToString();
                             pStock.COMMODITY_BARCODE = dr["COMMODITY_BARCODE"].ToString();
-                            pStock.PURCHASE_TAXPRICE =  Convert.ToInt32(dr["PURCHASE_TAXPRICE"]) / Convert.ToInt32(dr["COUNTS"]);
-                            pStock.PURCHASE_PRICE = Convert.ToInt32(dr["PURCHASE_PRICE"]) / Convert.ToInt32(dr["COUNTS"]);
-                            pStock.SUPPORT_PRICE = Convert.ToInt32(dr["TOTAL_TAXPRICE"]);
-                            pStock.TOTAL_PRICE = Convert.ToInt32(dr["TOTAL_PRICE"]);
+                            pStock.PURCHASE_TAXPRICE =  Convert.ToDouble(dr["PURCHASE_TAXPRICE"]) / Convert.ToInt32(dr["COUNTS"]);
+                            pStock.PURCHASE_PRICE = Convert.ToDouble(dr["PURCHASE_PRICE"]) / Convert.ToInt32(dr["COUNTS"]);
+                            pStock.SUPPORT_PRICE = Convert.ToDouble(dr["TOTAL_TAXPRICE"]);
+                            pStock.TOTAL_PRICE = Convert.ToDouble(dr["TOTAL_PRICE"]);
                             pStock.Insert();
                         }
                         //检查流程
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             try
             {
                 ExecuteNonQuery("DELETE FROM SENDREC_STORAGE.T_CHECKCOMMODITYDETAIL WHERE CHECKCOMMODITY_ID = " + QuoteSql(CHECKCOMMODITY_ID), null);
-                string Sql = @"INSERT INTO SENDREC_STORAGE.T_CHECKCOMMODITYDETAIL SELECT SENDREC_STORAGE.SEQ_CHECKCOMMODITYDETAIL.NEXTVAL," + QuoteSql(CHECKCOMMODITY_ID) + @",SERVERPARTSTOCK_ID,OVERPLUSCOUNT,bCHECKDATE,TO_DATE('" + EscapeSql(CheckDate) + @"','yyyy-mm-dd,hh24:mi:ss'),a.COMMODITY_ID,COMMODITY_CODE,NULL,COMMODITY_BARCODE,
+                string Sql = @"INSERT INTO SENDREC_STORAGE.T_CHECKCOMMODITYDETAIL (CHECKCOMMODITYDETAIL_ID,CHECKCOMMODITY_ID,SERVERPARTSTOCK_ID,OVERPLUSCOUNT,PRECHECKDATE,CHECKDATE,COMMODITY_ID,COMMODITY_CODE,CUROVERPLUSCOUNT,COMMODITY_BARCODE,CHECKDESC,PRECOUNT,PREPRICE,PREAMOUNT,CURCOUNT,CURPRICE,CURAMOUNT,CUROUTCOUNT,CUROUTPRICE,CUROUTAMOUNT,LASTCOUNT,LASTPRICE,LASTAMOUNT,COMMODITY_NAME,SERVERPART_ID,CURINCOUNT,CURINPRICE,CURINAMOUNT,CURBACKCOUNT,CURBACKAMOUNT) SELECT SENDREC_STORAGE.SEQ_CHECKCOMMODITYDETAIL.NEXTVAL," + QuoteSql(CHECKCOMMODITY_ID) + @",SERVERPARTSTOCK_ID,OVERPLUSCOUNT,bCHECKDATE,TO_DATE('" + EscapeSql(CheckDate) + @"','yyyy-mm-dd,hh24:mi:ss'),a.COMMODITY_ID,COMMODITY_CODE,NULL,COMMODITY_BARCODE,
                     NULL,nvl(bLASTCOUNT,0),nvl(bLASTPRICE,0),nvl(bLASTAMOUNT,0),OVERPLUSCOUNT,0,0,0,0,0,OVERPLUSCOUNT,0,0,
                     COMMODITY_NAME," + QuoteSql(SERVERPART_ID) + @",0,0,0,0,0 
                     FROM  SENDREC_STORAGE.T_SERVERPARTSTOCK A,
