@@ -734,8 +734,8 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             }
 
             // The date goes to Oracle through TO_DATE with the format YYYY/MM/DD HH24:MI:SS, so
-            // DateTime.ToString() must produce that layout under the current culture.
-            DataTable dtCheck = new CHECKRAWMATERIAL(_Transaction).FillDataTable("WHERE CHECK_STATE >= 1 AND CHECK_TYPE IN (1000,3000) AND SERVERPARTSHOP_ID = " + ServerpartShopId.ToString() + " AND CHECKDATE < TO_DATE('" + CheckDate.ToString() + "','YYYY/MM/DD HH24:MI:SS')");
+            // it is written in that layout whatever the current culture.
+            DataTable dtCheck = new CHECKRAWMATERIAL(_Transaction).FillDataTable("WHERE CHECK_STATE >= 1 AND CHECK_TYPE IN (1000,3000) AND SERVERPARTSHOP_ID = " + ServerpartShopId.ToString() + " AND CHECKDATE < TO_DATE('" + CheckDate.ToString("yyyy/MM/dd HH:mm:ss") + "','YYYY/MM/DD HH24:MI:SS')");
 
             if (dtCheck.Rows.Count > 0)
             {

@@ -36,7 +36,8 @@ namespace SendRec.ServiceHost
         /// Rewrites, outside string literals, quoted names and comments:
         /// :NAME placeholders to @NAME; WM_CONCAT / WMSYS.WM_CONCAT to GROUP_CONCAT;
         /// TO_DATE(...) or SYSDATE followed by + / - a number of days to date arithmetic;
-        /// UPDATE ... SET (a, b) = (SELECT x, y FROM ...) to SET a = (SELECT x FROM ...), b = (SELECT y FROM ...).
+        /// UPDATE ... SET (a, b) = (SELECT x, y FROM ...) to SET a = (SELECT x FROM ...), b = (SELECT y FROM ...);
+        /// DELETE FROM t A WHERE ... to DELETE A FROM t A WHERE ... (MariaDB takes an alias only in that form).
         /// </summary>
         public static string Rewrite(string sql)
         {
@@ -69,6 +70,10 @@ namespace SendRec.ServiceHost
                     output.Append(replacement);
                     i = end;
                 }
+                else if (Is(text, "DELETE") && DeleteAlias(t, i, out string alias))
+                {
+                    output.Append(text).Append(' ').Append(alias);
+                }
                 else
                 {
                     output.Append(text);
@@ -96,6 +101,17 @@ namespace SendRec.ServiceHost
                 : (days * 86400).ToString(CultureInfo.InvariantCulture) + " SECOND";
             replacement = "(" + Rewrite(Join(t, i, last)) + " " + t[op] + " INTERVAL " + interval + ")";
             end = n;
+            return true;
+        }
+
+        // DELETE FROM name[.name] alias WHERE: the alias, else false.
+        private static bool DeleteAlias(List<string> t, int i, out string alias)
+        {
+            alias = null;
+            if (!(Next(t, i) is int from) || !Is(t[from], "FROM") || !(Next(t, from) is int name) || !IsWordStart(t[name][0])) return false;
+            if (Next(t, name) is int dot && t[dot] == "." && Next(t, dot) is int qualified) name = qualified;
+            if (!(Next(t, name) is int a) || !IsWordStart(t[a][0]) || Is(t[a], "WHERE") || !(Next(t, a) is int where) || !Is(t[where], "WHERE")) return false;
+            alias = t[a];
             return true;
         }
 
