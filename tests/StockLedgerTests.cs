@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.ServiceModel;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.SendRec.Storage.Business;
 using Xunit;
@@ -157,8 +158,8 @@ namespace SendRecStorage.Tests
 
                 int undatedCheck = Check(tx, shopId, null, 1);
                 Assert.Throws<InvalidOperationException>(() => new STOCKLOG(tx).AddStockLog(6000, undatedCheck, shopId, Day));
-                Assert.ThrowsAny<Exception>(() => new STOCKLOG(tx).AddStockLog(5000, missingId, shopId, Day));
-                Assert.ThrowsAny<Exception>(() => new STOCKLOG(tx).AddStockLog(7000, missingId, shopId, Day));
+                Assert.ThrowsAny<FaultException>(() => new STOCKLOG(tx).AddStockLog(5000, missingId, shopId, Day));
+                Assert.ThrowsAny<FaultException>(() => new STOCKLOG(tx).AddStockLog(7000, missingId, shopId, Day));
                 Assert.Empty(Ledger(tx, shopId));
             }
             finally
@@ -388,7 +389,7 @@ namespace SendRecStorage.Tests
                 statistic.OVERPLUSCOUNT = 1;
                 Assert.False(statistic.Update());
                 Assert.Empty(History(tx, missingId));
-                Assert.ThrowsAny<Exception>(() => new INSALES_STATISTIC(tx) { OVERPLUSCOUNT = 1 }.Update());
+                Assert.ThrowsAny<FaultException>(() => new INSALES_STATISTIC(tx) { OVERPLUSCOUNT = 1 }.Update());
             }
             finally
             {
