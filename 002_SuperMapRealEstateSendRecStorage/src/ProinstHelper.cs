@@ -795,7 +795,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                     if (_ListSERVERPARTSTOCK.Count == 0)
                     {
                         _APPLYPROINST.Transaction.Rollback();
-                        strMsg = _item.COMMODITY_NAME + '[' + _APPLYPROINST.MERCHANTS_NAME + _item.COMMODITY_CODE + '-' + _APPLYPROINST.DEPARTMENT_NAME + ']' + "找不到对应的库存商品,不能退货!";
+                        strMsg = _item.COMMODITY_NAME + '[' + _APPLYPROINST.MERCHANTS_NAME + '-' + _item.COMMODITY_CODE + '-' + _APPLYPROINST.DEPARTMENT_NAME + ']' + "找不到对应的库存商品,不能退货!";
                         return false;
                     }
                     else if (_ListSERVERPARTSTOCK.Count == 1)
