@@ -15,6 +15,9 @@ namespace SendRecStorage.Tests
     public class StockMovementTests
     {
         private const int ServerpartId = 9;
+        // Order types the stand-in enum lacks, as the library's SQL reads them (V_BACKCOMMODITY,
+        // CHECKCOMMODITYDETAIL): 5000 returns, 6000 department issues.
+        private const short Return = 5000;
         private const short DepartmentIssue = 6000;
 
         private static APPLYPROINST Order(Transaction tx, short type, int merchant, int department)
@@ -329,7 +332,7 @@ namespace SendRecStorage.Tests
                 Commodity(tx, id, "1000", jin, "斤");
                 SERVERPARTSTOCK stockJin = Stock(tx, merchant, department, jin, 5000, 100, 80);
                 SERVERPARTSTOCK stockBox = Stock(tx, merchant, department, box, 10, 50, 40, (int)DictionaryEnum.OPERATESTATE.锁定);
-                APPLYPROINST order = Order(tx, 5000, merchant, department);
+                APPLYPROINST order = Order(tx, Return, merchant, department);
                 Line(order, id, jin, "斤", 2, 10, 8);
                 Line(order, id + 1, box, "箱", 4, 5, 4);
 
@@ -363,7 +366,7 @@ namespace SendRecStorage.Tests
             Transaction tx = new Transaction();
             try
             {
-                APPLYPROINST order = Order(tx, 5000, merchant, department);
+                APPLYPROINST order = Order(tx, Return, merchant, department);
                 Line(order, TestIds.Next(), missing, "箱", 1, 1, 1);
                 string message;
                 Assert.False(ProinstHelper.BackStock(order, 12, "张三", out message));
@@ -372,7 +375,7 @@ namespace SendRecStorage.Tests
 
                 Stock(tx, merchant, department, twice, 1, 1, 1);
                 Stock(tx, merchant, department, twice, 1, 1, 1);
-                order = Order(tx, 5000, merchant, department);
+                order = Order(tx, Return, merchant, department);
                 Line(order, TestIds.Next(), twice, "箱", 1, 1, 1);
                 Assert.False(ProinstHelper.BackStock(order, 12, "张三", out message));
                 Assert.Equal("商品" + twice + "[商户" + merchant + "-" + twice + "-部门" + department + "]库存出现多条!不允许退货", message);
