@@ -201,12 +201,12 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
         public override void Delete(ValueType keyValue)
         {
             //验证，检查服务区是否有配料该物品
-            if (new RAWMATERIAL(Transaction).GetCount("WHERE RAWMATERIALBASE_ID = " + RAWMATERIALBASE_ID.ToString()) > 0)
+            if (new RAWMATERIAL(Transaction).GetCount("WHERE RAWMATERIALBASE_ID = " + keyValue.ToString()) > 0)
             {
                 throw new Exception("服务区已关联该原材料，删除失败！");
             }
-            // The base row is removed only when no service-area material row points at this
-            // object's RAWMATERIALBASE_ID.
+            // The base row is removed only when no service-area material row points at the
+            // key being deleted.
             base.Delete(keyValue);
         }
 
