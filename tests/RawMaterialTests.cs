@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.ServiceModel;
 using System.Web.UI.WebControls;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.SendRec.Storage.Business;
@@ -236,7 +235,7 @@ namespace SendRecStorage.Tests
                 types.Rows.Add(bare, root, 3, "0103", "空类");
 
                 var ids = new List<int>();
-                foreach (var item in new[] { Tuple.Create(meat, "猪肉"), Tuple.Create(meat, "鸡肉"), Tuple.Create(veg, "白菜") })
+                foreach (var item in new[] { Tuple.Create(meat, "羊肉"), Tuple.Create(meat, "牛肉"), Tuple.Create(veg, "白菜") })
                 {
                     RAWMATERIALBASE material = NewBase(transaction, 0, item.Item2, "斤", "T" + TestIds.Next(), item.Item1);
                     ids.Add(material.RAWMATERIALBASE_ID.Value);
@@ -251,9 +250,9 @@ namespace SendRecStorage.Tests
                 Assert.Equal(new[] { "【0101】肉类", "【0102】蔬菜" }, top.ChildNodes.Cast<TreeNode>().Select(n => n.Text));
                 TreeNode meatNode = top.ChildNodes[0];
                 Assert.False(meatNode.Expanded);
-                Assert.Equal(new[] { "猪肉", "鸡肉" }.OrderBy(n => n), meatNode.ChildNodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(new[] { "牛肉", "羊肉" }, meatNode.ChildNodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal("/Type.aspx?RAWMATERIAL_TYPEID=" + System.RealEstate_Extend.ToEncrypt(meat) + "&A=1", meatNode.NavigateUrl);
-                Assert.Equal("/Material.aspx?RAWMATERIALBASE_ID=" + System.RealEstate_Extend.ToEncrypt(ids[1]) + "&B=2", meatNode.ChildNodes.Cast<TreeNode>().Single(n => n.Text == "鸡肉").NavigateUrl);
+                Assert.Equal("/Material.aspx?RAWMATERIALBASE_ID=" + System.RealEstate_Extend.ToEncrypt(ids[1]) + "&B=2", meatNode.ChildNodes.Cast<TreeNode>().Single(n => n.Text == "牛肉").NavigateUrl);
 
                 TreeView filtered = new TreeView();
                 RAWMATERIALBASE.BingdingRawMaterialTreeView(filtered.Nodes, types, materials, "-1", "菜");
