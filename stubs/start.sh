@@ -10,10 +10,10 @@ set -euo pipefail
 ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
 DATA="$ROOT/.data"
 DB_DIR="$DATA/mariadb"
-DB_PORT=13306                       # also in stubs/Service/App.config
+DB_PORT=14310                       # also in stubs/Service/App.config
 DB_SOCK="$DATA/mariadb.sock"
 DB_PID="$DATA/mariadb.pid"
-SVC_PORT=18730                      # also in stubs/Service/App.config
+SVC_PORT=19710                      # also in stubs/Service/App.config
 SVC_PID="$DATA/service.pid"
 SVC_DIR="$ROOT/stubs/Service"
 

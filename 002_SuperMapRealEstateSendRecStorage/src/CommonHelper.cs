@@ -343,7 +343,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                             _SPREGIONTYPENode.ImageToolTip = "SERVERPARTTYPE";
                             // Service areas are picked only by region type id and ordered by
                             // SERVERPART_INDEX, then SERVERPART_CODE.
-                            DataRow[] alSERVERPARTROW = alSERVERPART.Select(" SPREGIONTYPE_ID = " + SPREGIONTYPEROW["SPREGIONTYPE_ID"],
+                            DataRow[] alSERVERPARTROW = alSERVERPART.Select(" ISNULL(SPREGIONTYPE_ID,9999) = " + SPREGIONTYPEROW["SPREGIONTYPE_ID"],
                                                                             " SERVERPART_INDEX ASC,SERVERPART_CODE ASC");
                             for (int i = 0; i < alSERVERPARTROW.Length; i++)
                             {
@@ -937,7 +937,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                 _WarehouseNode.PopulateOnDemand = true;
                 _node.Add(_WarehouseNode);
                 GetWarehouse(_Transaction, MERCHANTS_ID, Convert.ToInt32(WarehouseRow["USERDEFINEDTYPE_ID"]),
-                    _WarehouseNode.ChildNodes, CanUrl, MERCHANTS_NAME, requestPar, obscureName, UserId, WarehouseTable);
+                    _WarehouseNode.ChildNodes, CanUrl, MERCHANTS_NAME, requestPar, obscureName, UserId, WarehouseTable, IsEnableds);
                 _WarehouseNode.PopulateOnDemand = false;
                 // With a search text, a leaf whose name does not contain the text (ignoring case)
                 // is removed. Parents are kept whenever any child survived. A parent whose
@@ -975,7 +975,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
         public static string GetWarehouseValue(string UserId,Transaction _Transaction)
         {
             DataTable _DataTable = CommonHelper.GetByJusticeTableMerchant(UserId, _Transaction);
-            if (_DataTable != null && _DataTable.Rows.Count > 0 && _DataTable.Rows[0][0] != null)
+            if (_DataTable != null && _DataTable.Rows.Count > 0 && _DataTable.Rows[0][0] != DBNull.Value)
             {
                 // The merchant list comes straight from GetByJusticeTableMerchant. It is a
                 // WM_CONCAT result, so it is already in the "1,2,3" form that IN expects.
