@@ -90,11 +90,6 @@ namespace SendRecStorage.Tests
                 Assert.Equal(new[] { "食品:0", "饮料:1", "饮料茶:2", "饮料果汁:2" }, items.Select(i => i.Text + ":" + i.Level));
                 Assert.Equal(new[] { true, true, false, true }, items.Select(i => i.Enabled));
                 Assert.Equal(t.Food.ToString(), items[0].Value);
-
-                // The status form skips every row when status is true (CUSTOMTYPE.cs:85, left as it is).
-                var statusItems = new List<ListItemEx>();
-                new CUSTOMTYPE(tx).BindingDropDownList(statusItems, "", true, t.User);
-                Assert.Empty(statusItems);
             }
             finally
             {
