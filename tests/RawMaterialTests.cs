@@ -63,8 +63,8 @@ namespace SendRecStorage.Tests
             Transaction transaction = new Transaction();
             try
             {
-                RAWMATERIALBASE oil = NewBase(transaction, 0, "菜油", "桶", "T" + TestIds.Next());
-                RAWMATERIALBASE salt = NewBase(transaction, 0, "食盐", "包", "T" + TestIds.Next());
+                RAWMATERIALBASE oil = NewBase(transaction, 0, "菜油", "桶", "T" + TestIds.Next().ToString("D8"));
+                RAWMATERIALBASE salt = NewBase(transaction, 0, "食盐", "包", "T" + TestIds.Next().ToString("D8"));
 
                 Assert.Equal(1, RAWMATERIALBASE.CopyToHis(transaction, oil.KeyID, "改名前"));
                 oil.RAWMATERIAL_NAME = "花生油";
@@ -87,8 +87,8 @@ namespace SendRecStorage.Tests
             Transaction transaction = new Transaction();
             try
             {
-                RAWMATERIALBASE used = NewBase(transaction, 0, "牛肉", "斤", "T" + TestIds.Next());
-                RAWMATERIALBASE unused = NewBase(transaction, 0, "羊肉", "斤", "T" + TestIds.Next());
+                RAWMATERIALBASE used = NewBase(transaction, 0, "牛肉", "斤", "T" + TestIds.Next().ToString("D8"));
+                RAWMATERIALBASE unused = NewBase(transaction, 0, "羊肉", "斤", "T" + TestIds.Next().ToString("D8"));
                 NewServiceAreaRow(transaction, used);
 
                 Exception refused = Assert.Throws<Exception>(() => new RAWMATERIALBASE(transaction).Delete(used.RAWMATERIALBASE_ID.Value));
@@ -112,7 +112,7 @@ namespace SendRecStorage.Tests
             try
             {
                 DateTime later = DateTime.Now.AddDays(3);
-                string code = "T" + TestIds.Next();
+                string code = "T" + TestIds.Next().ToString("D8");
                 RAWMATERIALBASE given = new RAWMATERIALBASE(transaction) { RAWMATERIAL_NAME = "鸡蛋", RAWMATERIAL_CODE = code, OPERATE_DATE = later };
                 given.Insert();
                 RAWMATERIALBASE loaded = new RAWMATERIALBASE(transaction);
@@ -237,7 +237,7 @@ namespace SendRecStorage.Tests
                 var ids = new List<int>();
                 foreach (var item in new[] { Tuple.Create(meat, "羊肉"), Tuple.Create(meat, "牛肉"), Tuple.Create(veg, "白菜") })
                 {
-                    RAWMATERIALBASE material = NewBase(transaction, 0, item.Item2, "斤", "T" + TestIds.Next(), item.Item1);
+                    RAWMATERIALBASE material = NewBase(transaction, 0, item.Item2, "斤", "T" + TestIds.Next().ToString("D8"), item.Item1);
                     ids.Add(material.RAWMATERIALBASE_ID.Value);
                 }
                 DataTable materials = new RAWMATERIALBASE(transaction).FillDataTable("WHERE RAWMATERIALBASE_ID IN (" + string.Join(",", ids) + ")");

@@ -271,6 +271,10 @@ namespace SendRec.ServiceHost
                 MaxBufferSize = int.MaxValue,
                 MaxConnections = sessions,
                 ListenBacklog = sessions,
+                // Mono's listener can miss the wake-up of a connection accepted just as it starts to
+                // wait, and then waits out ReceiveTimeout with the client blocked; kept short so such
+                // a connection is taken within seconds (Mono closes no idle session for it).
+                ReceiveTimeout = TimeSpan.FromSeconds(5),
             };
             binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
 

@@ -201,8 +201,8 @@ namespace SuperMap.RealEstate.ServiceModel
         #endregion
 
         /// <summary>
-        /// Runs the work on the transaction's client, or on a client of its own that is closed
-        /// when the work ends (auto-commit).
+        /// Runs the work on the transaction's client, or on a client outside any transaction
+        /// (auto-commit) that is given back when the work ends.
         /// </summary>
         private T Run<T>(Func<IServiceBase, T> work)
         {
@@ -210,14 +210,14 @@ namespace SuperMap.RealEstate.ServiceModel
             {
                 return work(Transaction.GetClient(() => CreateServerClientWithCertficate()));
             }
-            IServiceBase client = CreateServerClientWithCertficate();
+            IServiceBase client = Transaction.TakeClient(() => CreateServerClientWithCertficate());
             try
             {
                 return work(client);
             }
             finally
             {
-                Transaction.CloseClient(client, false);
+                Transaction.ReturnClient(client);
             }
         }
 

@@ -8,8 +8,8 @@ namespace SuperMap.RealEstate.ServiceModel
 {
     /// <summary>
     /// A record of another module's table, read as a DataRow. The work runs on the Transaction's
-    /// client when there is a Transaction, otherwise on a client of its own that is closed when
-    /// the work ends.
+    /// client when there is a Transaction, otherwise on a client outside any transaction that is
+    /// given back when the work ends.
     /// </summary>
     public abstract class TableRecord : IBusinessModel
     {
@@ -139,14 +139,14 @@ namespace SuperMap.RealEstate.ServiceModel
             {
                 return work(Transaction.GetClient(() => new ServiceBaseClient()));
             }
-            ServiceBaseClient client = new ServiceBaseClient();
+            IServiceBase client = Transaction.TakeClient(() => new ServiceBaseClient());
             try
             {
                 return work(client);
             }
             finally
             {
-                Transaction.CloseClient(client, false);
+                Transaction.ReturnClient(client);
             }
         }
     }

@@ -1,6 +1,7 @@
 // Stand-in for the framework's transaction: one service session, so one database transaction,
 // shared by every record created with it, across modules (see README, stubs).
 using System;
+using System.Collections.Generic;
 using System.ServiceModel;
 
 namespace SuperMap.RealEstate.ServiceModel
@@ -28,7 +29,7 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             if (_Client == null)
             {
-                IServiceBase client = createClient();
+                IServiceBase client = TakeClient(createClient);
                 client.BeginTransaction();
                 _Client = client;
             }
@@ -57,18 +58,44 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             IServiceBase client = _Client;
             _Client = null;
-            CloseClient(client, true);
+            ReturnClient(client);
+        }
+
+        // Open clients whose work has ended, kept for the next work: Mono's net.tcp listener drops
+        // a new connection that comes from the port of one whose session it has not yet closed, and
+        // the client then waits for ever, so connections are not made and closed for each work.
+        private static readonly Stack<IServiceBase> IdleClients = new Stack<IServiceBase>();
+
+        /// <summary>
+        /// An open client whose work has ended, or a new one made by <paramref name="createClient"/>.
+        /// </summary>
+        internal static IServiceBase TakeClient(Func<IServiceBase> createClient)
+        {
+            lock (IdleClients)
+            {
+                if (IdleClients.Count > 0) return IdleClients.Pop();
+            }
+            return createClient();
         }
 
         /// <summary>
-        /// Ends the client's session and closes it; a faulted channel is aborted.
+        /// Keeps the client for the next work while it is open; otherwise, or when enough are kept,
+        /// ends its session and closes it (a faulted channel is aborted).
         /// </summary>
-        internal static void CloseClient(IServiceBase client, bool release)
+        internal static void ReturnClient(IServiceBase client)
         {
             ICommunicationObject channel = client as ICommunicationObject;
+            lock (IdleClients)
+            {
+                if (channel != null && channel.State == CommunicationState.Opened && IdleClients.Count < 8)
+                {
+                    IdleClients.Push(client);
+                    return;
+                }
+            }
             try
             {
-                if (release && (channel == null || channel.State == CommunicationState.Opened)) client.ReleaseSession();
+                if (channel == null || channel.State == CommunicationState.Opened) client.ReleaseSession();
                 if (channel != null) channel.Close();
             }
             catch (Exception)
