@@ -33,7 +33,7 @@ namespace SendRecStorage.Tests
         {
             var stock = new SERVERPARTSTOCK(tx)
             {
-                SERVERPART_ID = serverpart, DEPARTMENT_ID = serverpart, PROVINCE_CODE = 34, COMMODITY_ID = commodity,
+                SERVERPART_ID = serverpart, DEPARTMENT_ID = serverpart, MERCHANTS_ID = serverpart, PROVINCE_CODE = 34, COMMODITY_ID = commodity,
                 COMMODITY_TYPE = typeId, COMMODITY_CODE = "C" + commodity, COMMODITY_NAME = "品" + commodity,
                 OVERPLUSCOUNT = count, SUPPORT_PRICE = value, TOTAL_PRICE = value - 1, PURCHASE_TAXPRICE = 2, OPERATE_STATE = state
             };
@@ -42,17 +42,17 @@ namespace SendRecStorage.Tests
         }
 
         // An order of the given type with one line per commodity (count, tax-inclusive total): a department
-        // issue (6000) holds its order lines, the others are finished and hold the stock lines.
+        // issue (6000) and a return (5000) hold their order lines, the others are finished and hold the stock lines.
         private static APPLYPROINST Order(Transaction tx, short type, int serverpart, DateTime date, params object[] lines)
         {
             var order = new APPLYPROINST(tx)
             {
-                APPLYPROINST_TYPE = type, SERVERPART_ID = serverpart, DEPARTMENT_ID = serverpart, APPLYPROISNT_FLAG = 0,
+                APPLYPROINST_TYPE = type, SERVERPART_ID = serverpart, DEPARTMENT_ID = serverpart, MERCHANTS_ID = serverpart, APPLYPROISNT_FLAG = 0,
                 APPLYPROINST_DATE = date, FINISHDATE = type == 6000 ? (DateTime?)null : date, APPLYPROINST_STATE = (short)(type == 6000 ? 0 : 9000)
             };
             order.Insert();
             for (int i = 0; i < lines.Length; i += 3)
-                if (type == 6000)
+                if (type == 6000 || type == 5000)
                     new APPLYCOMMODITY(tx)
                     {
                         APPLYPROINST_ID = order.APPLYPROINST_ID, COMMODITY_ID = (int)lines[i], COMMODITY_CODE = "C" + lines[i],
@@ -100,9 +100,9 @@ namespace SendRecStorage.Tests
                 Order(tx, 2000, dep, Day2.AddDays(-3), a, 5.0, 50.0, b, 1.0, 8.0);
                 Order(tx, 2000, dep, Day1.AddDays(-3), a, 9.0, 90.0);            // before PRECHECKDATE
                 Order(tx, 3000, dep, Day2.AddDays(-2), b, 2.0, 16.0);
-                var back = Order(tx, 5000, dep, Day2.AddDays(-1));
-                new BACKCOMMODITY(tx) { APPLYPROINST_ID = back.APPLYPROINST_ID, SERVERPART_ID = dep, COMMODITY_ID = a, TOTAL_COUNT = 1, TOTAL_PRICE = 10, TOTAL_NOTAXPRICE = 9 }.Insert();
-                Stock(tx, dep, a, type, 13, 130);
+                Stock(tx, dep, a, type, 14, 140);
+                string message;                                                 // a return of 1 a: 13 left
+                Assert.True(ProinstHelper.BackStock(Order(tx, 5000, dep, Day2.AddDays(-1), a, 1.0, 10.0), 12, "张三", out message));
                 Stock(tx, dep, b, type, 6, 60);
                 Stock(tx, dep, c, type, 1, 10, 8000);                           // locked stock is left out
                 var check = Check(tx, dep, Day2, Day1);
