@@ -120,6 +120,28 @@ namespace SendRecStorage.Tests
         }
 
         [Fact]
+        public void PutInStockStoresItsStockWhileAnotherSessionHoldsAnUncommittedOrderLine()
+        {
+            int merchant = TestIds.Next(), department = TestIds.Next();
+            Transaction other = new Transaction(), tx = new Transaction();
+            try
+            {
+                Line(Order(other, Type(DictionaryEnum.APPLYPROINST_TYPE.由供应商入库), merchant, department), TestIds.Next(), Code(), "箱", 1, 2, 1);
+                string code = Code();
+                APPLYPROINST order = Order(tx, Type(DictionaryEnum.APPLYPROINST_TYPE.由供应商入库), merchant, department);
+                Line(order, TestIds.Next(), code, "箱", 3, 2, 1);
+
+                Assert.True(ProinstHelper.PutInStock(order));
+                Assert.Equal(3, StockOf(tx, code).Single().OVERPLUSCOUNT);
+            }
+            finally
+            {
+                tx.Rollback();
+                other.Rollback();
+            }
+        }
+
+        [Fact]
         public void PutInStockRollsBackWhenStockIsMissingForAnotherTypeOrFoundTwice()
         {
             int merchant = TestIds.Next(), department = TestIds.Next();

@@ -86,7 +86,8 @@ namespace SendRec.ServiceHost
             {
                 if (_transaction != null)
                     throw new FaultException("A transaction is already open in this session.");
-                _transaction = Connection.BeginTransaction();
+                // Read committed, as Oracle reads: scanned rows are not locked until the commit.
+                _transaction = Connection.BeginTransaction(IsolationLevel.ReadCommitted);
                 return 0;
             });
         }
