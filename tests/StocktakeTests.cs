@@ -223,6 +223,7 @@ namespace SendRecStorage.Tests
                     .Rows.Cast<DataRow>().ToDictionary(r => Convert.ToInt32(r["COMMODITY_ID"]));
                 Assert.Equal(new double?[] { 0, 4, 19, 3 }, new[] { "PRECOUNT", "CURINCOUNT", "LASTCOUNT", "CURINPRICE" }.Select(c => D(rows[s.a], c)));
                 Assert.Equal(9, D(rows[s.b], "LASTCOUNT"));
+                Assert.Empty(check.ExecuteDataTable(string.Format(check.GetDatableSql(start, end, TestIds.Next().ToString()), "V_CHECKCOMMODITYDETAIL", only, "")).Rows);
 
                 // Only the second check lies after Day1: its PRE figures open the period.
                 var later = check.ExecuteDataTable(string.Format(check.GetDatableSql(Day1.ToString("yyyy/MM/dd HH:mm:ss"), end, s.sp.ToString(), "", s.sp.ToString(), ""), "V_CHECKCOMMODITYDETAIL", only, ""));

@@ -226,6 +226,14 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             {
                 ssql = ssql + " AND A.DEPARTMENT_ID IN (" + ToSqlInList(_DEPARTMENT_ID) + ")";
             }
+            if (!string.IsNullOrEmpty(Serverpart_ID))
+            {
+                ssql = ssql + " AND B.SERVERPART_ID IN (" + ToSqlInList(Serverpart_ID) + ")";
+            }
+            if (!string.IsNullOrEmpty(_MERCHANTS_ID))
+            {
+                ssql = ssql + " AND B.MERCHANTS_ID IN (" + ToSqlInList(_MERCHANTS_ID) + ")";
+            }
             // The returned text is a format template. The caller must fill {0} with the detail
             // table or view name, {1} with extra conditions that begin with AND (or empty), and
             // {2} with text that follows the GROUP BY (or empty). The template contains no other
@@ -377,6 +385,14 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             {
                 ssql = ssql + " AND A.DEPARTMENT_ID IN (" + ToSqlInList(_DEPARTMENT_ID) + ")";
             }
+            if (!string.IsNullOrEmpty(Serverpart_ID))
+            {
+                ssql = ssql + " AND B.SERVERPART_ID IN (" + ToSqlInList(Serverpart_ID) + ")";
+            }
+            if (!string.IsNullOrEmpty(_MERCHANTS_ID))
+            {
+                ssql = ssql + " AND B.MERCHANTS_ID IN (" + ToSqlInList(_MERCHANTS_ID) + ")";
+            }
 
                 SQLString = @"SELECT DISTINCT A.COMMODITY_TYPE,A.COMMODITYTYPE_CODE,A.COMMODITYTYPE_NAME,A.COMMODITY_ID,
                             0 AS PRECOUNT,0 AS PREAMOUNT,0 AS PREAMOUNT_NOTAX,(SUM(A.CURINCOUNT)) AS CURINCOUNT,
@@ -398,7 +414,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
 	                        A.COMMODITY_TYPE,A.COMMODITYTYPE_CODE,A.COMMODITYTYPE_NAME,A.COMMODITY_ID,A.USER_ID,A.GOODSTYPE 
                     UNION ALL
                         SELECT 
-                            DISTINCT A.COMMODITY_TYPE,A.COMMODITYTYPE_CODE,A.COMMODITYTYPE_NAME,A.COMMODITY_ID,
+                            A.COMMODITY_TYPE,A.COMMODITYTYPE_CODE,A.COMMODITYTYPE_NAME,A.COMMODITY_ID,
                             0 AS PRECOUNT,0 AS PREAMOUNT,0 AS PREAMOUNT_NOTAX,NULL,NULL,NULL,NULL,NULL,
                             NULL,NULL,NULL,NULL,LASTCOUNT,LASTAMOUNT,LASTAMOUNT_NOTAX,
                             A.USER_ID,A.GOODSTYPE,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL
@@ -415,7 +431,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                         WHERE COLNUM = 1
                     UNION ALL
                         SELECT 
-                            DISTINCT A.COMMODITY_TYPE,A.COMMODITYTYPE_CODE,A.COMMODITYTYPE_NAME,A.COMMODITY_ID,
+                            A.COMMODITY_TYPE,A.COMMODITYTYPE_CODE,A.COMMODITYTYPE_NAME,A.COMMODITY_ID,
                             PRECOUNT,PREAMOUNT,PREAMOUNT_NOTAX,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,
                             NULL,NULL,A.USER_ID,A.GOODSTYPE,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL
                         FROM 
