@@ -90,6 +90,10 @@ namespace SendRecStorage.Tests
                 Assert.Equal(new[] { "食品:0", "饮料:1", "饮料茶:2", "饮料果汁:2" }, items.Select(i => i.Text + ":" + i.Level));
                 Assert.Equal(new[] { true, true, false, true }, items.Select(i => i.Enabled));
                 Assert.Equal(t.Food.ToString(), items[0].Value);
+
+                var valid = new List<ListItemEx>();
+                new CUSTOMTYPE(tx).BindingDropDownList(valid, t.Tea.ToString(), true, t.User);
+                Assert.Equal(items.Select(i => i.Text), valid.Select(i => i.Text));
             }
             finally
             {

@@ -82,7 +82,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
         {
             foreach (DataRow dr in dataRows)
             {
-                if (dr["TYPE_PID"].ToString() != pid || status)//状态为1的权限
+                if (dr["TYPE_PID"].ToString() != pid || (status && dr["TYPE_STATE"].ToString() != "1"))//状态为1的权限
                 {
                     continue;
                 }
