@@ -151,16 +151,14 @@ namespace SendRecStorage.Tests
             {
                 APPLYPROINST issue = Order(tx, DepartmentIssue, merchant, department);
                 Line(issue, TestIds.Next(), code, "箱", 1, 2, 2);
-                // The failure is swallowed (PutInStock returns true regardless): only the
-                // rolled-back work shows it.
-                ProinstHelper.PutInStock(issue);
+                Assert.Equal("找不到对应的库存商品,不能领用!", Assert.ThrowsAny<Exception>(() => ProinstHelper.PutInStock(issue)).Message);
                 Assert.False(new APPLYPROINST(tx).Select(issue.APPLYPROINST_ID));
 
                 Stock(tx, merchant, department, twice, 1, 1, 1);
                 Stock(tx, merchant, department, twice, 1, 1, 1);
                 APPLYPROINST receipt = Order(tx, Type(DictionaryEnum.APPLYPROINST_TYPE.由供应商入库), merchant, department);
                 Line(receipt, TestIds.Next(), twice, "箱", 1, 2, 2);
-                ProinstHelper.PutInStock(receipt);
+                Assert.Equal("编码为：" + twice + "库存出现多条!", Assert.ThrowsAny<Exception>(() => ProinstHelper.PutInStock(receipt)).Message);
                 Assert.False(new APPLYPROINST(tx).Select(receipt.APPLYPROINST_ID));
                 Assert.Empty(StockOf(tx, twice));
             }
@@ -204,6 +202,11 @@ namespace SendRecStorage.Tests
                     Assert.Equal(new double?[] { 0, 0, 0, 0 }, new[] { stock.TOTALCOUNT, stock.OVERPLUSCOUNT, stock.SUPPORT_PRICE, stock.TOTAL_PRICE });
                 }
                 Assert.Equal(3, StockOf(tx, kept).Single().OVERPLUSCOUNT);
+
+                // A second run finds the items written off already.
+                Assert.True(ProinstHelper.PutInStock(order));
+                Assert.Single(new RTPROINST(tx).FillCollection("WHERE OLDPROINST_ID = " + order.APPLYPROINST_ID));
+                Assert.Equal(0, StockOf(tx, listed).Single().OVERPLUSCOUNT);
             }
             finally
             {
@@ -427,8 +430,7 @@ namespace SendRecStorage.Tests
                     Assert.True(ProinstHelper.PutOutJustStock(order));
                     Assert.Equal(2, RtStockCount(tx, order.APPLYPROINST_ID));
                     Assert.True(stock.Select());
-                    // No 斤 factor on this path: 2 is added and taken as 2.
-                    Assert.Equal(type == Type(DictionaryEnum.APPLYPROINST_TYPE.报损) ? 10 : 12, stock.OVERPLUSCOUNT);
+                    Assert.Equal(type == Type(DictionaryEnum.APPLYPROINST_TYPE.报损) ? 10 : 1010, stock.OVERPLUSCOUNT);
                 }
                 Assert.Equal(new double?[] { 10, 50, 40 }, new[] { stock.OVERPLUSCOUNT, stock.SUPPORT_PRICE, stock.TOTAL_PRICE });
                 Assert.Equal((int)DictionaryEnum.OPERATESTATE.启用, stock.OPERATE_STATE);
@@ -437,7 +439,7 @@ namespace SendRecStorage.Tests
 
                 APPLYPROINST loss = Order(tx, Type(DictionaryEnum.APPLYPROINST_TYPE.报损), TestIds.Next(), TestIds.Next());
                 new RECCOMMODITY(tx) { APPLYPROINST_ID = loss.APPLYPROINST_ID, COMMODITY_CODE = Code(), TOTAL_COUNT = 1 }.Insert();
-                ProinstHelper.PutOutJustStock(loss);
+                Assert.Equal("找不到对应的库存商品,不能出库!", Assert.ThrowsAny<Exception>(() => ProinstHelper.PutOutJustStock(loss)).Message);
                 Assert.Empty(StockOf(tx, known));
             }
             finally

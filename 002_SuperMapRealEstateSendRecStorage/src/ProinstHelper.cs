@@ -192,6 +192,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             catch
             {
                 _APPLYPROINST.Transaction.Rollback();
+                throw;
             }
             return true;
         }
@@ -322,6 +323,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             catch
             {
                 _APPLYPROINST.Transaction.Rollback();
+                throw;
             }
             return true;
         }
@@ -435,7 +437,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             {
                 _APPLYPROINST.Transaction.Rollback();
                 // The exception is rethrown after the rollback, so callers of the outgoing step
-                // see the failure, unlike callers of the receiving steps.
+                // see the failure, as callers of the receiving steps do.
                 throw err;
             }
             return true;
@@ -450,15 +452,37 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
         {
             //找出已提布的调拨单单据    
             APPLYPROINST _APPLYPROINSTNEW = null;
+            RTPROINST _p = new RTPROINST(_APPLYPROINST);
+            _p.AddSearchParameter("OLDPROINST_ID", _APPLYPROINST.APPLYPROINST_ID);
+            if (_p.Search())
+            {
+                _APPLYPROINSTNEW = new APPLYPROINST(_APPLYPROINST);
+                if (!_APPLYPROINSTNEW.Select(_p.NEWPROINST_ID))
+                {
+                    _APPLYPROINSTNEW = null;
+                }
+            }
 
             foreach (RECCOMMODITY _RECCOMMODITY in _ListRECCOMMODITY)
             {
+                if (_APPLYPROINSTNEW != null)
+                {
+                    RECCOMMODITY _exist = new RECCOMMODITY(_APPLYPROINSTNEW);
+                    _exist.AddSearchParameter("APPLYPROINST_ID", _APPLYPROINSTNEW.APPLYPROINST_ID);
+                    _exist.AddSearchParameter("COMMODITY_ID", _RECCOMMODITY.COMMODITY_ID);
+                    if (_exist.Search())
+                    {
+                        continue;
+                    }
+                }
+
                 //过滤提布类型的商品
                 OUTCOMMODITY _o = new OUTCOMMODITY(_APPLYPROINST);
                 if (_o.GetCount("where COMMODITY_ID = " + _RECCOMMODITY.COMMODITY_ID) > 0)
                 {
-                    // The write-off order is created lazily on the first matching item and shared
-                    // by the rest. The RTPROINST row links it to the source order so it can be
+                    // The write-off order is created lazily on the first matching item, unless an
+                    // earlier run already linked one, and shared by the rest. The RTPROINST row
+                    // links it to the source order so it can be
                     // found again later.
                     if (_APPLYPROINSTNEW == null)
                     {
@@ -836,9 +860,11 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                     }
                 }
             }
-            catch
+            catch (Exception err)
             {
                 _APPLYPROINST.Transaction.Rollback();
+                strMsg = err.Message;
+                return false;
             }
             return true;
         }
@@ -876,10 +902,10 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
 
                             _sms.SUPPORT_PRICE = _RECCOMMODITY.SUPPORT_PRICE;
                             _sms.TOTAL_PRICE = _RECCOMMODITY.TOTAL_PRICE;
-                            // Unlike the other paths, counts here are not multiplied by 500 for 斤,
-                            // and no price, merchant or department is set on a new row.
-                            _sms.TOTALCOUNT = _RECCOMMODITY.TOTAL_COUNT;
-                            _sms.OVERPLUSCOUNT = _RECCOMMODITY.TOTAL_COUNT;
+                            // As in the other paths, counts here are multiplied by 500 for 斤,
+                            // but no price, merchant or department is set on a new row.
+                            _sms.TOTALCOUNT = _RECCOMMODITY.TOTAL_COUNT * ((_RECCOMMODITY.COMMODITY_UNIT == "斤") ? 500 : 1);
+                            _sms.OVERPLUSCOUNT = _RECCOMMODITY.TOTAL_COUNT * ((_RECCOMMODITY.COMMODITY_UNIT == "斤") ? 500 : 1);
 
                             _sms.OPERATE_STATE = (int)DictionaryEnum.OPERATESTATE.启用;
                             _sms.Insert();
@@ -908,8 +934,8 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                             //更新对象价格
                             _ListSERVERPARTSTOCK[0].SUPPORT_PRICE = _ListSERVERPARTSTOCK[0].SUPPORT_PRICE + _RECCOMMODITY.SUPPORT_PRICE;
                             _ListSERVERPARTSTOCK[0].TOTAL_PRICE = _ListSERVERPARTSTOCK[0].TOTAL_PRICE + _RECCOMMODITY.TOTAL_PRICE;
-                            _ListSERVERPARTSTOCK[0].TOTALCOUNT = _ListSERVERPARTSTOCK[0].TOTALCOUNT + _RECCOMMODITY.TOTAL_COUNT;
-                            _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT = _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT + _RECCOMMODITY.TOTAL_COUNT;
+                            _ListSERVERPARTSTOCK[0].TOTALCOUNT = _ListSERVERPARTSTOCK[0].TOTALCOUNT + _RECCOMMODITY.TOTAL_COUNT * ((_RECCOMMODITY.COMMODITY_UNIT == "斤") ? 500 : 1);
+                            _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT = _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT + _RECCOMMODITY.TOTAL_COUNT * ((_RECCOMMODITY.COMMODITY_UNIT == "斤") ? 500 : 1);
 
                             _ListSERVERPARTSTOCK[0].OPERATE_STATE = (_ListSERVERPARTSTOCK[0].OPERATE_STATE == (int)DictionaryEnum.OPERATESTATE.锁定) ? (int)DictionaryEnum.OPERATESTATE.启用 : _ListSERVERPARTSTOCK[0].OPERATE_STATE;
                         }
@@ -918,8 +944,8 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                         {
                             _ListSERVERPARTSTOCK[0].SUPPORT_PRICE = _ListSERVERPARTSTOCK[0].SUPPORT_PRICE - _RECCOMMODITY.SUPPORT_PRICE;
                             _ListSERVERPARTSTOCK[0].TOTAL_PRICE = _ListSERVERPARTSTOCK[0].TOTAL_PRICE - _RECCOMMODITY.TOTAL_PRICE;
-                            _ListSERVERPARTSTOCK[0].TOTALCOUNT = _ListSERVERPARTSTOCK[0].TOTALCOUNT - _RECCOMMODITY.TOTAL_COUNT;
-                            _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT = _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT - _RECCOMMODITY.TOTAL_COUNT;
+                            _ListSERVERPARTSTOCK[0].TOTALCOUNT = _ListSERVERPARTSTOCK[0].TOTALCOUNT - _RECCOMMODITY.TOTAL_COUNT * ((_RECCOMMODITY.COMMODITY_UNIT == "斤") ? 500 : 1);
+                            _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT = _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT - _RECCOMMODITY.TOTAL_COUNT * ((_RECCOMMODITY.COMMODITY_UNIT == "斤") ? 500 : 1);
 
                             _ListSERVERPARTSTOCK[0].OPERATE_STATE = (_ListSERVERPARTSTOCK[0].OPERATE_STATE == (int)DictionaryEnum.OPERATESTATE.锁定) ? (int)DictionaryEnum.OPERATESTATE.启用 : _ListSERVERPARTSTOCK[0].OPERATE_STATE;
                         }
@@ -940,6 +966,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             catch
             {
                 _APPLYPROINST.Transaction.Rollback();
+                throw;
             }
             return true;
         }
