@@ -360,9 +360,8 @@ namespace SendRecStorage.Tests
                 Assert.Equal(3, stock.GetTotalByType("34", s, types, "-1"));
                 DataRow byType = stock.GetTotalDTByType("34", s, types, "0").Rows[0];
                 Assert.Equal(new[] { 7.0, 6 }, new[] { 0, 1 }.Select(i => Convert.ToDouble(byType[i])));
-                // The data-table total per service area has no province filter.
                 DataRow bySp = stock.GetTotalDTByServerPart("34", s, "1").Rows[0];
-                Assert.Equal(new[] { 1050.0, 1048, 9 }, new[] { 0, 1, 2 }.Select(i => Convert.ToDouble(bySp[i])));
+                Assert.Equal(new[] { 50.0, 49, 5 }, new[] { 0, 1, 2 }.Select(i => Convert.ToDouble(bySp[i])));
                 Assert.Equal(0, stock.GetTotalByType("34", s, null, ""));
                 Assert.Equal(0, stock.GetTotalByServerPart("34", "", ""));
                 Assert.Null(stock.GetTotalDTByServerPart("34", "", ""));

@@ -184,6 +184,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             System.Text.StringBuilder _Query = new System.Text.StringBuilder();
             _Query.Append("SELECT NVL(SUM(SUPPORT_PRICE),0),NVL(SUM(TOTAL_PRICE),0),NVL(SUM(OVERPLUSCOUNT),0) FROM SENDREC_STORAGE.V_COMMODITYSTOCK ");
             _Query.Append("WHERE SERVERPART_ID = " + ServerPart_ID);
+            _Query.Append(" AND PROVINCE_CODE = " + Province_Code);
             if (_OVERPLUSCOUNT == "1")
             {
                 _Query.Append(" AND OVERPLUSCOUNT > 0");
