@@ -144,7 +144,7 @@ namespace SuperMap.RealEstate.SendRec.UI
             }
             catch
             {
-                 
+                throw;
             }
             base.OnInit(e);
         }

@@ -180,7 +180,7 @@ namespace SuperMap.RealEstate.SendRec.UI
             }
             catch
             {
-                
+                throw;
             }
             base.OnInit(e);
         }
