@@ -76,7 +76,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                         if (_ListSERVERPARTSTOCK.Count == 0)
                         {
                             //由供应商入库
-                            if ((_APPLYPROINST.APPLYPROINST_TYPE ?? (int?)null) == (int)DictionaryEnum.APPLYPROINST_TYPE.由供应商入库)
+                            if (_APPLYPROINST.APPLYPROINST_TYPE == (int)DictionaryEnum.APPLYPROINST_TYPE.由供应商入库)
                             {
                                 _sms.ResetProperty();
                                 _sms.PROVINCE_CODE = _APPLYPROINST.PROVINCE_CODE;
@@ -231,7 +231,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                         if (_ListSERVERPARTSTOCK.Count == 0)
                         {
                             //调拨入库
-                            if ((_APPLYPROINST.APPLYPROINST_TYPE ?? (int?)null) == (int)DictionaryEnum.APPLYPROINST_TYPE.调拨入库)
+                            if (_APPLYPROINST.APPLYPROINST_TYPE == (int)DictionaryEnum.APPLYPROINST_TYPE.调拨入库)
                             {
                                 _sms.ResetProperty();
                                 _sms.PROVINCE_CODE = _APPLYPROINST.PROVINCE_CODE;
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                         else if (_ListSERVERPARTSTOCK.Count == 1)
                         {
                             //由供应商入库
-                            if ((_APPLYPROINST.APPLYPROINST_TYPE ?? (int?)null) == (int)DictionaryEnum.APPLYPROINST_TYPE.由供应商入库)
+                            if (_APPLYPROINST.APPLYPROINST_TYPE == (int)DictionaryEnum.APPLYPROINST_TYPE.由供应商入库)
                             {
                                 //更新对象价格
                                 _ListSERVERPARTSTOCK[0].SUPPORT_PRICE = _ListSERVERPARTSTOCK[0].SUPPORT_PRICE + _model.SUPPORT_PRICE;
@@ -390,7 +390,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                                 _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT = _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT + _model.TOTAL_COUNT * ((_model.COMMODITY_UNIT == "斤") ? 500 : 1);
                             }
                             //报损
-                            else if ((_APPLYPROINST.APPLYPROINST_TYPE ?? (int?)null) == (int)DictionaryEnum.APPLYPROINST_TYPE.报损)
+                            else if (_APPLYPROINST.APPLYPROINST_TYPE == (int)DictionaryEnum.APPLYPROINST_TYPE.报损)
                             {
                                 _ListSERVERPARTSTOCK[0].SUPPORT_PRICE = _ListSERVERPARTSTOCK[0].SUPPORT_PRICE - _model.SUPPORT_PRICE;
                                 _ListSERVERPARTSTOCK[0].TOTAL_PRICE = _ListSERVERPARTSTOCK[0].TOTAL_PRICE - _model.TOTAL_PRICE;
@@ -398,7 +398,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                                 _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT = _ListSERVERPARTSTOCK[0].OVERPLUSCOUNT - _model.TOTAL_COUNT * ((_model.COMMODITY_UNIT == "斤") ? 500 : 1);
                             }
                             //调拨
-                            else if ((_APPLYPROINST.APPLYPROINST_TYPE ?? (int?)null) == (int)DictionaryEnum.APPLYPROINST_TYPE.调拨入库)
+                            else if (_APPLYPROINST.APPLYPROINST_TYPE == (int)DictionaryEnum.APPLYPROINST_TYPE.调拨入库)
                             {
                                 _ListSERVERPARTSTOCK[0].SUPPORT_PRICE = _ListSERVERPARTSTOCK[0].SUPPORT_PRICE - _model.SUPPORT_PRICE;
                                 _ListSERVERPARTSTOCK[0].TOTAL_PRICE = _ListSERVERPARTSTOCK[0].TOTAL_PRICE - _model.TOTAL_PRICE;
@@ -888,7 +888,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
 
                     if (_ListSERVERPARTSTOCK.Count == 0)
                     {
-                        if ((_APPLYPROINST.APPLYPROINST_TYPE ?? (int?)null) == (int)DictionaryEnum.APPLYPROINST_TYPE.由供应商入库)
+                        if (_APPLYPROINST.APPLYPROINST_TYPE == (int)DictionaryEnum.APPLYPROINST_TYPE.由供应商入库)
                         {
                             //增加库存商品
                             _sms.ResetProperty();
@@ -929,7 +929,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                     else if (_ListSERVERPARTSTOCK.Count == 1)
                     {
                         //由供应商入库
-                        if ((_APPLYPROINST.APPLYPROINST_TYPE ?? (int?)null) == (int)DictionaryEnum.APPLYPROINST_TYPE.由供应商入库)
+                        if (_APPLYPROINST.APPLYPROINST_TYPE == (int)DictionaryEnum.APPLYPROINST_TYPE.由供应商入库)
                         {
                             //更新对象价格
                             _ListSERVERPARTSTOCK[0].SUPPORT_PRICE = _ListSERVERPARTSTOCK[0].SUPPORT_PRICE + _RECCOMMODITY.SUPPORT_PRICE;
@@ -940,7 +940,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                             _ListSERVERPARTSTOCK[0].OPERATE_STATE = (_ListSERVERPARTSTOCK[0].OPERATE_STATE == (int)DictionaryEnum.OPERATESTATE.锁定) ? (int)DictionaryEnum.OPERATESTATE.启用 : _ListSERVERPARTSTOCK[0].OPERATE_STATE;
                         }
                         //报损
-                        else if ((_APPLYPROINST.APPLYPROINST_TYPE ?? (int?)null) == (int)DictionaryEnum.APPLYPROINST_TYPE.报损)
+                        else if (_APPLYPROINST.APPLYPROINST_TYPE == (int)DictionaryEnum.APPLYPROINST_TYPE.报损)
                         {
                             _ListSERVERPARTSTOCK[0].SUPPORT_PRICE = _ListSERVERPARTSTOCK[0].SUPPORT_PRICE - _RECCOMMODITY.SUPPORT_PRICE;
                             _ListSERVERPARTSTOCK[0].TOTAL_PRICE = _ListSERVERPARTSTOCK[0].TOTAL_PRICE - _RECCOMMODITY.TOTAL_PRICE;
