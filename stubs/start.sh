@@ -2,7 +2,7 @@
 # Stand-in for the module's Oracle database and WCF service: starts Debian's MariaDB in Oracle
 # mode (private data dir, 127.0.0.1 only) and the service stand-in (stubs/Service) under Mono.
 # Idempotent: what already runs is left running. The data dir is made and the DDL (stubs/sql/*.sql,
-# then 001_.../sql/*.sql) loaded the first time, and made afresh when a .sql file has changed.
+# then SuperMap.RealEstate.SendRec.Storage/sql/*.sql) loaded the first time, and made afresh when a .sql file has changed.
 #   stubs/start.sh           start (or confirm) both
 #   stubs/start.sh --reset   stop both, wipe the data dir, start afresh
 set -euo pipefail
@@ -18,7 +18,7 @@ SVC_PID="$DATA/service.pid"
 SVC_DIR="$ROOT/stubs/Service"
 
 SQL_FILES=()
-for f in "$ROOT"/stubs/sql/*.sql "$ROOT"/001_*/sql/*.sql; do [ -f "$f" ] && SQL_FILES+=("$f"); done
+for f in "$ROOT"/stubs/sql/*.sql "$ROOT"/SuperMap.RealEstate.SendRec.Storage/sql/*.sql; do [ -f "$f" ] && SQL_FILES+=("$f"); done
 SUM="$(cat "${SQL_FILES[@]}" /dev/null | md5sum | cut -d' ' -f1)"
 if [ "${1:-}" = "--reset" ] || { [ -f "$DATA/ddl.loaded" ] && [ "$(cat "$DATA/ddl.loaded")" != "$SUM" ]; }; then
     [ "${1:-}" = "--reset" ] || echo "The DDL has changed: making the database afresh"
@@ -65,7 +65,7 @@ else
     echo "MariaDB started (pid $(cat "$DB_PID"), 127.0.0.1:$DB_PORT, socket $DB_SOCK)"
 fi
 
-# ---- DDL: the stand-ins' (stubs/sql) first, then this module's (001_.../sql) ---------------
+# ---- DDL: the stand-ins' (stubs/sql) first, then this module's (SuperMap.RealEstate.SendRec.Storage/sql)
 if [ "$(cat "$DATA/ddl.loaded" 2>/dev/null)" != "$SUM" ]; then
     echo "incomplete" >"$DATA/ddl.loaded"     # a failed load makes the next start begin afresh
     for f in "${SQL_FILES[@]}"; do

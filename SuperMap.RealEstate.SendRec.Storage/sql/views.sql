@@ -1,5 +1,5 @@
 -- Views of this module for MariaDB run in Oracle mode, loaded by stubs/start.sh after tables.sql.
--- Each in its plainest working form, defined from the columns the SQL of 002_... reads from it.
+-- Each in its plainest working form, defined from the columns the SQL of the Business classes reads from it.
 -- Order types and states (APPLYPROINST_TYPE, APPLYPROINST_STATE) as in stubs/Framework/DictionaryEnum.cs
 -- and the library's SQL: 2000 receipt from a supplier, 3000 write-off, 5000 return, 9000 finished.
 SET sql_mode = 'ORACLE';

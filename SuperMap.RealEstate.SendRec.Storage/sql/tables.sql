@@ -1,7 +1,7 @@
 -- DDL of this module's schemas for MariaDB run in Oracle mode (sql_mode=ORACLE,
 -- lower_case_table_names=1), loaded by stubs/start.sh. Every TableSchema table of
--- 001_.../src/Interface with the columns of its Model and record classes and the columns the SQL
--- of 002_... uses; one sequence per SequenceName; the history tables written by the Business
+-- src/Interface with the columns of its Model and record classes and the columns the SQL
+-- of the Business classes uses; one sequence per SequenceName; the history tables written by the Business
 -- classes. Numbers have explicit precision (the Oracle NUMBER reaches .NET as decimal): int
 -- NUMBER(10), long NUMBER(19), short NUMBER(5), double NUMBER(18,6); DateTime DATE (DATETIME).
 -- Re-runnable: IF NOT EXISTS throughout.
