@@ -171,11 +171,14 @@ namespace SendRecStorage.Tests
         [Fact]
         public void PutInStockWritesOffSelfConsumedItemsIntoOneWriteOffOrder()
         {
-            int merchant = TestIds.Next(), department = TestIds.Next(), id = TestIds.Next();
+            int merchant = TestIds.Next(), department = TestIds.Next(), id = TestIds.Next(), other = TestIds.Next();
             string listed = Code(), typed = Code(), kept = Code();
             Transaction tx = new Transaction();
             try
             {
+                // Another merchant's stock of the same items is left alone.
+                Stock(tx, other, department, listed, 5, 5, 5);
+                Stock(tx, other, department, typed, 5, 5, 5);
                 new OUTCOMMODITY(tx) { COMMODITY_ID = id, COMMODITY_CODE = listed, SERVERPART_ID = ServerpartId }.Insert();
                 CUSTOMTYPE type = new CUSTOMTYPE(tx) { TYPE_NAME = "【自出】", CONTROL_STATE = 1, SERVERPART_ID = ServerpartId };
                 type.Insert();
@@ -198,15 +201,16 @@ namespace SendRecStorage.Tests
                 Assert.Equal(2, RtStockCount(tx, writeOff.APPLYPROINST_ID));
                 foreach (string code in new[] { listed, typed })
                 {
-                    SERVERPARTSTOCK stock = StockOf(tx, code).Single();
+                    SERVERPARTSTOCK stock = StockOf(tx, code).Single(s => s.MERCHANTS_ID == merchant);
                     Assert.Equal(new double?[] { 0, 0, 0, 0 }, new[] { stock.TOTALCOUNT, stock.OVERPLUSCOUNT, stock.SUPPORT_PRICE, stock.TOTAL_PRICE });
+                    Assert.Equal(5, StockOf(tx, code).Single(s => s.MERCHANTS_ID == other).OVERPLUSCOUNT);
                 }
                 Assert.Equal(3, StockOf(tx, kept).Single().OVERPLUSCOUNT);
 
                 // A second run finds the items written off already.
                 Assert.True(ProinstHelper.PutInStock(order));
                 Assert.Single(new RTPROINST(tx).FillCollection("WHERE OLDPROINST_ID = " + order.APPLYPROINST_ID));
-                Assert.Equal(0, StockOf(tx, listed).Single().OVERPLUSCOUNT);
+                Assert.Equal(0, StockOf(tx, listed).Single(s => s.MERCHANTS_ID == merchant).OVERPLUSCOUNT);
             }
             finally
             {

@@ -508,9 +508,10 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
 
                     //构建实体对象
                     SERVERPARTSTOCK _SERVERPARTSTOCK = new SERVERPARTSTOCK(_APPLYPROINST);
-                    // This stock lookup is by item code alone, without merchant or department, so
-                    // it relies on Search settling on one row.
+                    // The stock row is the one PutInStock keeps for the order's merchant and department.
                     _SERVERPARTSTOCK.AddSearchParameter("COMMODITY_CODE", _RECCOMMODITY.COMMODITY_CODE);
+                    _SERVERPARTSTOCK.AddSearchParameter("MERCHANTS_ID", _APPLYPROINST.MERCHANTS_ID);
+                    _SERVERPARTSTOCK.AddSearchParameter("DEPARTMENT_ID", _APPLYPROINST.DEPARTMENT_ID);
                     _SERVERPARTSTOCK.Search();
 
                     new RTSTOCK(_APPLYPROINST)
@@ -603,6 +604,8 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                     //构建实体对象
                     SERVERPARTSTOCK _SERVERPARTSTOCK = new SERVERPARTSTOCK(_APPLYPROINST);
                     _SERVERPARTSTOCK.AddSearchParameter("COMMODITY_CODE", _RECCOMMODITY.COMMODITY_CODE);
+                    _SERVERPARTSTOCK.AddSearchParameter("MERCHANTS_ID", _APPLYPROINST.MERCHANTS_ID);
+                    _SERVERPARTSTOCK.AddSearchParameter("DEPARTMENT_ID", _APPLYPROINST.DEPARTMENT_ID);
                     _SERVERPARTSTOCK.Search();
 
                     new RTSTOCK(_APPLYPROINST)
