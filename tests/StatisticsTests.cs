@@ -69,8 +69,8 @@ namespace SendRecStorage.Tests
 
                 Assert.Equal(new[] { "一级 10", "其他 100" }, Rows(statistics(user), r => r["MATERIALFLOW_NAME"] + " " + Convert.ToDecimal(r["TOTAL_PRICE"]).ToString("0.##")));
                 Assert.Empty(statistics(TestIds.Next()).Rows);
-                Assert.Throws<IndexOutOfRangeException>(() => StaticHelper.GetMaterialFlowStaticSQL("", "", "1=1", (flow + 9).ToString(),
-                    new PassportInfo { ID = user }, "", transaction));
+                Assert.Empty(new APPLYPROINST(transaction).ExecuteDataTable(StaticHelper.GetMaterialFlowStaticSQL("", "", "1=1", (flow + 9).ToString(),
+                    new PassportInfo { ID = user }, "", transaction)).Rows);
             }
             finally
             {
@@ -120,7 +120,7 @@ namespace SendRecStorage.Tests
                 DataTable table = StaticHelper.GetStatic("", "", c[3].ToString(), _Province.ToString(), _Serverpart.ToString(), transaction);
 
                 Assert.Equal(new[] { "甲", "乙" }, Rows(table, r => r["COMMODITY_NAME"]));
-                Assert.Empty(StaticHelper.GetStatic("", "", "1=1", null, _Serverpart.ToString(), transaction).Columns);
+                Assert.Empty(StaticHelper.GetStatic("2026-13-01", "", "1=1", _Province.ToString(), _Serverpart.ToString(), transaction).Columns);
             }
             finally
             {

@@ -27,7 +27,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
         /// FormatException, so the SQL built from the result only ever receives digits, sign and
         /// decimal point.
         /// </summary>
-        private static string ToNumberList(string value)
+        internal static string ToNumberList(string value)
         {
             if (string.IsNullOrWhiteSpace(value))
             {

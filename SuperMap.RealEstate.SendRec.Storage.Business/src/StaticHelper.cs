@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using SuperMap.RealEstate.Web;
@@ -24,15 +26,15 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             string _CmdWhere = String.Empty;
             if (StartDate != "")
             {
-                _CmdWhere += " AND APPLYPROINST_DATE >= TO_DATE('" + StartDate + "','YYYY-MM-DD HH24:MI:SS') ";
+                _CmdWhere += " AND APPLYPROINST_DATE >= TO_DATE('" + DateTime.Parse(StartDate, CultureInfo.InvariantCulture).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','YYYY-MM-DD HH24:MI:SS') ";
             }
             if (EndDate != "")
             {
-                _CmdWhere += " AND APPLYPROINST_DATE < TO_DATE('" + EndDate + "','YYYY-MM-DD HH24:MI:SS') + 1 ";
+                _CmdWhere += " AND APPLYPROINST_DATE < TO_DATE('" + DateTime.Parse(EndDate, CultureInfo.InvariantCulture).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','YYYY-MM-DD HH24:MI:SS') + 1 ";
             }
             if (Serverpart_ID != "1=1")
             {
-                _CmdWhere += " AND PROVINCE_CODE || SERVERPART_ID IN ('" + Serverpart_ID.Replace(",", "','") + "')";
+                _CmdWhere += " AND PROVINCE_CODE || SERVERPART_ID IN ('" + CommonHelper.ToNumberList(Serverpart_ID).Replace(",", "','") + "')";
             }
             else
             {
@@ -44,9 +46,13 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             if (MaterialFlow != "1=1")
             {
                 string mtf = MaterialFlow;
-                string fieldEnumId = new APPLYPROINST(_Transaction).ExecuteDataTable("SELECT B.* FROM PLATFORM_DICTIONARY.T_FIELDEXPLAIN A,PLATFORM_DICTIONARY.T_FIELDENUM B \r\n                    WHERE A.FIELDEXPLAIN_ID = B.FIELDEXPLAIN_ID AND A.FIELDEXPLAIN_FIELD = 'MATERIALFLOW' AND B.FIELDENUM_VALUE = " + MaterialFlow).Rows[0]["FIELDENUM_ID"].ToString();
-                new APPLYCOMMODITY(_Transaction).GetMaterialFlow(ref mtf, fieldEnumId, "", false);
-                _CmdWhere += " AND MATERIALFLOW in(" + mtf + ")";
+                DataTable _FieldEnum = new APPLYPROINST(_Transaction).ExecuteDataTable("SELECT B.* FROM PLATFORM_DICTIONARY.T_FIELDEXPLAIN A,PLATFORM_DICTIONARY.T_FIELDENUM B \r\n                    WHERE A.FIELDEXPLAIN_ID = B.FIELDEXPLAIN_ID AND A.FIELDEXPLAIN_FIELD = 'MATERIALFLOW' AND B.FIELDENUM_VALUE = :FIELDENUM_VALUE",
+                    new Dictionary<string, object> { { "FIELDENUM_VALUE", MaterialFlow } });
+                if (_FieldEnum.Rows.Count > 0)
+                {
+                    new APPLYCOMMODITY(_Transaction).GetMaterialFlow(ref mtf, _FieldEnum.Rows[0]["FIELDENUM_ID"].ToString(), "", false);
+                }
+                _CmdWhere += " AND MATERIALFLOW in(" + CommonHelper.ToNumberList(mtf) + ")";
             }
 
             string _Query = String.Format(@"SELECT 
@@ -101,35 +107,40 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                 WHERE 
                	    A.COMMODITY_ID(+) = B.COMMODITY_ID AND C.COMMODITY_ID(+) = B.COMMODITY_ID";
 
+            Dictionary<string, object> _Parameters = new Dictionary<string, object>();
             System.Text.StringBuilder _CmdWhere = new System.Text.StringBuilder();
             if (Province_Code != "")
             {
-                _CmdWhere.Append(" AND PROVINCE_CODE = " + Province_Code);
+                _CmdWhere.Append(" AND PROVINCE_CODE = :PROVINCE_CODE");
+                _Parameters.Add("PROVINCE_CODE", Province_Code);
             }
             if (Serverpart_ID != "")
             {
-                _CmdWhere.Append(" AND SERVERPART_ID = " + Serverpart_ID);
+                _CmdWhere.Append(" AND SERVERPART_ID = :SERVERPART_ID");
+                _Parameters.Add("SERVERPART_ID", Serverpart_ID);
             }
             StringBuilder _CmdWhere3 = new StringBuilder();
             if (CommodityType != "1=1")
             {
                 string type = CommodityType;
                 new USERDEFINEDTYPE(_Transaction).GetSubType(ref type, type, "");
-                _CmdWhere3.Append(" AND USERDEFINEDTYPE_ID in(" + type + ")");
+                _CmdWhere3.Append(" AND USERDEFINEDTYPE_ID in(" + CommonHelper.ToNumberList(type) + ")");
             }
             StringBuilder _CmdWhere2 = new StringBuilder();
             if (StartDate != "")
             {
-                _CmdWhere2.Append(StatisticsType == "1" ? " AND FINISHDATE > TO_DATE('" + StartDate + "','YYYY-MM-DD HH24:MI:SS') " : " AND FINISHDATE >= TO_DATE('" + StartDate + "','YYYY-MM-DD HH24:MI:SS') ");
+                _CmdWhere2.Append(StatisticsType == "1" ? " AND FINISHDATE > TO_DATE(:STARTDATE,'YYYY-MM-DD HH24:MI:SS') " : " AND FINISHDATE >= TO_DATE(:STARTDATE,'YYYY-MM-DD HH24:MI:SS') ");
+                _Parameters.Add("STARTDATE", StartDate);
             }
             if (EndDate != "")
             {
-                _CmdWhere2.Append(StatisticsType == "0" ? " AND FINISHDATE < TO_DATE('" + EndDate + "','YYYY-MM-DD HH24:MI:SS') + 1 " : " AND FINISHDATE <= TO_DATE('" + EndDate + "','YYYY-MM-DD HH24:MI:SS') ");
+                _CmdWhere2.Append(StatisticsType == "0" ? " AND FINISHDATE < TO_DATE(:ENDDATE,'YYYY-MM-DD HH24:MI:SS') + 1 " : " AND FINISHDATE <= TO_DATE(:ENDDATE,'YYYY-MM-DD HH24:MI:SS') ");
+                _Parameters.Add("ENDDATE", EndDate);
             }
             try
             {
 
-                return new APPLYPROINST(_Transaction).ExecuteDataTable(string.Format(_Query, _CmdWhere2.ToString() + _CmdWhere, _CmdWhere3.ToString()) + " ORDER BY B.COMMODITYTYPE_CODE ASC ");
+                return new APPLYPROINST(_Transaction).ExecuteDataTable(string.Format(_Query, _CmdWhere2.ToString() + _CmdWhere, _CmdWhere3.ToString()) + " ORDER BY B.COMMODITYTYPE_CODE ASC ", _Parameters);
             }
             catch
             {
@@ -143,25 +154,31 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
         public static DataTable GetStaticBySupplier(string StartDate, string EndDate, string Supplier_ID, string Province_Code, string Serverpart_ID, Transaction _Transaction)
         {
             string _CmdWhere = string.Empty;
+            Dictionary<string, object> _Parameters = new Dictionary<string, object>();
             if (StartDate != "")
             {
-                _CmdWhere += " AND A.FINISHDATE >= TO_DATE('" + StartDate + "','YYYY-MM-DD HH24:MI:SS') ";
+                _CmdWhere += " AND A.FINISHDATE >= TO_DATE(:STARTDATE,'YYYY-MM-DD HH24:MI:SS') ";
+                _Parameters.Add("STARTDATE", StartDate);
             }
             if (EndDate != "")
             {
-                _CmdWhere += " AND A.FINISHDATE < TO_DATE('" + EndDate + "','YYYY-MM-DD HH24:MI:SS') + 1 ";
+                _CmdWhere += " AND A.FINISHDATE < TO_DATE(:ENDDATE,'YYYY-MM-DD HH24:MI:SS') + 1 ";
+                _Parameters.Add("ENDDATE", EndDate);
             }
             if (Supplier_ID != "1=1")
             {
-                _CmdWhere += " AND B.MERCHANTS_ID = " + Supplier_ID;
+                _CmdWhere += " AND B.MERCHANTS_ID = :SUPPLIER_ID";
+                _Parameters.Add("SUPPLIER_ID", Supplier_ID);
             }
             if (!String.IsNullOrEmpty(Province_Code))
             {
-                _CmdWhere += " AND A.PROVINCE_CODE = " + Province_Code;
+                _CmdWhere += " AND A.PROVINCE_CODE = :PROVINCE_CODE";
+                _Parameters.Add("PROVINCE_CODE", Province_Code);
             }
             if (Serverpart_ID != "")
             {
-                _CmdWhere += " AND A.SERVERPART_ID = " + Serverpart_ID;
+                _CmdWhere += " AND A.SERVERPART_ID = :SERVERPART_ID";
+                _Parameters.Add("SERVERPART_ID", Serverpart_ID);
             }
             string _Query = @"SELECT B.MERCHANTS_NAME AS SUPPLIER_NAME,A.COMMODITY_NAME,A.COMMODITY_ID,
                     SUM(A.TOTAL_COUNT) as INCOUNT,SUM(A.TOTALPRICE) as inPURCHASE_PRICE,SUM(A.TOTAL_PRICE) as TOTAL_PRICE
@@ -173,7 +190,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
             _Query = String.Format(_Query, _CmdWhere);
             try
             {
-                return new APPLYPROINST(_Transaction).ExecuteDataTable(_Query);
+                return new APPLYPROINST(_Transaction).ExecuteDataTable(_Query, _Parameters);
             }
             catch
             {
