@@ -269,6 +269,9 @@ namespace SendRecStorage.Tests
             {
                 Rights r = MakeRights(tx);
                 string uid = r.User.ToString();
+                // Another user's rights on the same merchant are not the user's.
+                Sql(tx, "INSERT INTO COOP_MERCHANT.T_RTAUTOTYPE (USER_ID, MERCHANTS_ID, PROVINCE_CODE, SERVERPART_ID, SERVERPARTSHOP_ID) VALUES (:A, :B, 5, :C, :D)",
+                    TestIds.Next(), r.Merchant, r.Area2, r.Shop2 + 100);
 
                 DataRow[] merchants = new CommonHelper().GetMERCHANTS(tx, new PassportInfo { ID = r.User }).Rows.Cast<DataRow>().OrderBy(m => Convert.ToInt32(m["MERCHANTS_ID"])).ToArray();
                 Assert.Equal(Sorted(r.Merchant, r.Other), merchants.Select(m => m["MERCHANTS_ID"].ToString()));
@@ -410,6 +413,10 @@ namespace SendRecStorage.Tests
                 CommonHelper.BindGoodsTypeTreeView(named, user, tx, r.Merchant.ToString(), r.Area.ToString(), r.Shop.ToString(), "", "零");
                 Assert.Equal("零食", named.Nodes[0].ChildNodes.Cast<TreeNode>().Single(n => n.Value == (t + 1).ToString()).ChildNodes.Cast<TreeNode>().Single().Text);
                 Assert.Equal(TreeNodeSelectAction.None, named.Nodes[0].SelectAction);
+
+                TreeView allShops = new TreeView();
+                CommonHelper.BindGoodsTypeTreeView(allShops, user, tx, r.Merchant.ToString(), r.Area.ToString());
+                Assert.Equal(new[] { "饮品", "零食" }, allShops.Nodes[0].ChildNodes.Cast<TreeNode>().Single(n => n.Value == (t + 1).ToString()).ChildNodes.Cast<TreeNode>().Select(n => n.Text));
 
                 TreeView byArea = new TreeView();
                 CommonHelper.BindGoodsTypeTreeViewNew(byArea, user, tx, r.Merchant.ToString(), r.Area2.ToString());

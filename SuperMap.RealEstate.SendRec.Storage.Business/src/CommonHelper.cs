@@ -122,7 +122,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
         public DataTable GetMERCHANTS(Transaction _Transaction, PassportInfo _PassportInfo)
         {
             // Returns one row per merchant linked to the user, but only merchants with at least
-            // one rights row that has both a province and a service area. The id lists carry the
+            // one of the user's rights rows that has both a province and a service area. The id lists carry the
             // province code glued in front of each id, for example province 5 and service area 12
             // give "512". The tree code below matches on that same combined form.
             DataTable _DataTable = new Coop.Merchant.Business.RTUSER(_Transaction).ExecuteDataTable(string.Format(
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
 	                    COOP_MERCHANT.T_MERCHANTS B ,
 	                    COOP_MERCHANT.T_RTAUTOTYPE C
                     WHERE 
-	                    A.MERCHANTS_ID = B.MERCHANTS_ID AND B.MERCHANTS_ID = C.MERCHANTS_ID AND 
+	                    A.MERCHANTS_ID = B.MERCHANTS_ID AND B.MERCHANTS_ID = C.MERCHANTS_ID AND A.USER_ID = C.USER_ID AND 
 	                    C.PROVINCE_CODE IS NOT NULL AND C.SERVERPART_ID IS NOT NULL   AND A.USER_ID = {0}
                     GROUP BY A.MERCHANTS_ID,B.MERCHANTS_NAME ,B.MERCHANTS_STATISTICTYPE ", _PassportInfo.ID));
             return _DataTable;
@@ -539,7 +539,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                     SQLCondition = SQLCondition + " AND ',' || SERVERPART_ID || ',' LIKE '%,' || " +
                                            _SERVERPART_ID + @" || ',%'";
                 }
-                // Same whole-item matching as above, applied to shop ids.
+                // Same whole-item matching as above, applied to shop ids; no shop id adds no shop filter.
                 if (_SERVERPATHSHOP_ID.Split(',').Length > 1)
                 {
                     for (int i = 0; i < _SERVERPATHSHOP_ID.Split(',').Length; i++)
@@ -561,7 +561,7 @@ namespace SuperMap.RealEstate.SendRec.Storage.Business
                         }
                     }
                 }
-                else
+                else if (_SERVERPATHSHOP_ID != "")
                 {
                     SQLCondition = SQLCondition + " AND ',' || SERVERPARTSHOP_ID || ',' LIKE '%,' || " +
                                            _SERVERPATHSHOP_ID + @" || ',%'";
